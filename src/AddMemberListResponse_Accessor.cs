@@ -1,0 +1,83 @@
+namespace LinqtoCRM.crmservice2006
+{
+    using stunnware.CRM.Fetch;
+    using Microsoft.VisualStudio.TestTools.UnitTesting;
+    using global::System;
+    
+    
+    /// <summary>
+    /// Accessor for AddMemberListResponse, reached through reflection.
+    /// </summary>
+    [Shadowing("LinqtoCRM.crmservice2006.AddMemberListResponse")]
+    public class AddMemberListResponse_Accessor : Response_Accessor
+    {
+        protected static PrivateType m_privateType;
+
+        static AddMemberListResponse_Accessor()
+        {
+            // The literal assembly name and version must match the assembly under test.
+            m_privateType = new PrivateType("LinqtoCRM, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "LinqtoCRM.crmservice2006.AddMemberListResponse");
+        }
+
+        public AddMemberListResponse_Accessor(PrivateObject a)
+            : base(a)
+        {
+        }
+
+        public static PrivateType ShadowedType
+        {
+            get
+            {
+                return m_privateType;
+            }
+        }
+
+        /// <summary>
+        /// Hides the base AttachShadow so that callers get this accessor type.
+        /// </summary>
+        public static new AddMemberListResponse_Accessor AttachShadow(object a)
+        {
+            return new AddMemberListResponse_Accessor(new PrivateObject(a, m_privateType));
+        }
+
+        [Shadowing("Id")]
+        public System.Guid Id
+        {
+            [Shadowing("get_Id@0")]
+            get
+            {
+                Type[] a = new Type[0];
+                object[] b = new object[0];
+                // Unboxing to Guid requires the real property to be a Guid; Guid is a value type,
+                // so the result is never null.
+                return (global::System.Guid)m_privateObject.Invoke("get_Id", a, b);
+            }
+            [Shadowing("set_Id@1")]
+            set
+            {
+                Type[] a = new Type[1];
+                object[] b = new object[1];
+                // The parameter type chooses the setter overload taking a Guid.
+                a[0] = typeof(global::System.Guid);
+                b[0] = value;
+                m_privateObject.Invoke("set_Id", a, b);
+            }
+        }
+
+        /// <summary>
+        /// Direct field access that skips the property setter.
+        /// </summary>
+        [Shadowing("idField")]
+        public System.Guid idField
+        {
+            get
+            {
+                return (global::System.Guid)m_privateObject.GetField("idField");
+            }
+            set
+            {
+                m_privateObject.SetField("idField", value);
+            }
+        }
+    }
+}

@@ -1,0 +1,42 @@
+namespace LinqtoCRM.crmservice2006
+{
+using System;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+
+
+    /// <summary>
+    /// Test-only wrapper for RemoveItemCampaignResponse that exposes only the type handle and the
+    /// attach factory.
+    /// </summary>
+    [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("LinqtoCRM.crmservice2006.RemoveItemCampaignResponse")]
+    public class RemoveItemCampaignResponse_Accessor: Response_Accessor
+    {
+    
+    protected static Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType m_privateType;
+    
+    static RemoveItemCampaignResponse_Accessor()
+    {
+        // Resolved by assembly and type name at runtime, so renames surface only as test failures.
+        m_privateType = new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType("LinqtoCRM, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", "LinqtoCRM.crmservice2006.RemoveItemCampaignResponse");
+    }
+    
+    public RemoveItemCampaignResponse_Accessor(Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject o) :
+            base(o)
+    {
+    }
+
+	
+	public static Microsoft.VisualStudio.TestTools.UnitTesting.PrivateType ShadowedType {
+	 get { return m_privateType; }
+	}
+
+	/// <summary>
+	/// The argument must be an instance of RemoveItemCampaignResponse.
+	/// </summary>
+	public static RemoveItemCampaignResponse_Accessor AttachShadow(object aObject) { 
+	 Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject privateObject = new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(aObject, m_privateType); 
+	 return new RemoveItemCampaignResponse_Accessor(privateObject); }
+	
+}
+}
