@@ -1,6 +1,5 @@
 namespace LinqtoCRM.crmservice2006
 {
-    using stunnware.CRM.Fetch;
     using Microsoft.VisualStudio.TestTools.UnitTesting;
     using global::System;
     

@@ -7,7 +7,6 @@ using System.Security.Policy;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using LinqtoCRM.crmservice2006;
-using stunnware.CRM.Fetch;
 
 namespace LinqtoCRM.crmservice2006
 {

@@ -24,7 +24,6 @@ namespace LinqtoCRM.crmservice2006 {
     using global::System.Runtime.CompilerServices;
     using global::System.ComponentModel;
     using global::System.Diagnostics.CodeAnalysis;
-    using global::stunnware.CRM.Fetch;
     
     
     /// <summary>

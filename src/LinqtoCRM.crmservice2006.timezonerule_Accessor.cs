@@ -1,11 +1,9 @@
 namespace LinqtoCRM.crmservice2006 {
-    using LinqtoCRM.crmservice2011;
     using System;
     using Microsoft.VisualStudio.TestTools.UnitTesting;
     using System.Reflection;
     using System.Runtime.CompilerServices;
     using LinqtoCRM.crmservice2006;
-    using LinqtoCRM.crmservice2011;
     using LinqtoCRM;
     
     

@@ -1,7 +1,6 @@
 namespace LinqtoCRM.crmservice2006 {
     using System;
     using Microsoft.VisualStudio.TestTools.UnitTesting;
-    using AsyncOperationState = LinqtoCRM.crmservice2006.AsyncOperationState;
 
 
     [ShadowingAttribute("LinqtoCRM.crmservice2006.AsyncOperationStateInfo")]

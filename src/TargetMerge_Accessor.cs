@@ -1,6 +1,5 @@
 namespace LinqtoCRM.crmservice2006 {
     using Microsoft.VisualStudio.TestTools.UnitTesting;
-    using stunnware.CRM.Fetch;
 
 
     /// <summary>

@@ -1,6 +1,5 @@
 using LinqtoCRM.crmservice2006;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
-using stunnware.CRM.Fetch;
 using System;
 using System.Linq;
 using System.Linq.Expressions;

@@ -1,6 +1,5 @@
 using System;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
-using stunnware.CRM.Fetch;
 
 namespace LinqtoCRM.crmservice2006
 {

@@ -71,6 +71,18 @@ namespace LinqtoCRM
             return (System.Linq.IQueryable)m_privateObject.Invoke("System.Linq.IQueryProvider.CreateQuery", new Type[] {typeof(Expression)}, new object[] {expression});
         }
 
+        [Shadowing("System.Linq.IQueryProvider.Execute@1")]
+        S System.Linq.IQueryProvider.Execute<S>(Expression expression)
+        {
+            return (S)m_privateObject.Invoke("System.Linq.IQueryProvider.Execute", new Type[] {typeof(Expression)}, new object[] {expression}, new Type[] {typeof(S)});
+        }
+
+        [Shadowing("System.Linq.IQueryProvider.Execute@1")]
+        object System.Linq.IQueryProvider.Execute(Expression expression)
+        {
+            return m_privateObject.Invoke("System.Linq.IQueryProvider.Execute", new Type[] {typeof(Expression)}, new object[] {expression});
+        }
+
         [Shadowing("GetQueryText@1")]
         public virtual string GetQueryText(Expression expression)
         {

@@ -1,0 +1,9 @@
+namespace LinqtoCRM
+{
+    class Program
+    {
+        static void Main(string[] args)
+        {
+        }
+    }
+}

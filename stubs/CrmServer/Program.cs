@@ -1,0 +1,9 @@
+namespace CrmServer
+{
+    class Program
+    {
+        static void Main(string[] args)
+        {
+        }
+    }
+}
