@@ -72,10 +72,12 @@ namespace CrmServer
                 }
                 catch (Exception e)
                 {
+                    // A SOAP 1.1 fault without <detail> would be read as a header fault.
                     context.Response.StatusCode = 500;
                     answer = new XElement(Soap + "Fault",
                         new XElement("faultcode", "soap:Server"),
-                        new XElement("faultstring", e.Message));
+                        new XElement("faultstring", e.Message),
+                        new XElement("detail"));
                 }
                 XElement envelope = new XElement(Soap + "Envelope",
                     new XAttribute(XNamespace.Xmlns + "soap", Soap),
