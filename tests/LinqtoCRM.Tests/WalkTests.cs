@@ -27,7 +27,15 @@ namespace LinqtoCRM.Tests
                 {
                     Try(failures, accessor, p.Name, () => p.GetValue(null));
                 }
-                var target = ((PrivateType)accessor.GetProperty("ShadowedType", BindingFlags.Public | BindingFlags.Static).GetValue(null)).ReferencedType;
+                Type target;
+                try
+                {
+                    target = ((PrivateType)accessor.GetProperty("ShadowedType", BindingFlags.Public | BindingFlags.Static).GetValue(null)).ReferencedType;
+                }
+                catch (TargetInvocationException)
+                {
+                    continue; // already named by the static read above
+                }
                 if (target.IsAbstract || !(target.IsValueType || target.GetConstructor(Type.EmptyTypes) != null))
                 {
                     continue;
