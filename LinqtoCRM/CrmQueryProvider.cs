@@ -1,6 +1,7 @@
 namespace LinqtoCRM
 {
     using System;
+    using System.Collections;
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Globalization;
@@ -38,16 +39,10 @@ namespace LinqtoCRM
 
         public override object Execute(Expression expression)
         {
-            MethodInfo executeQuery = GetType().GetMethod("ExecuteQuery").MakeGenericMethod(GetElementType(expression.Type));
-            return executeQuery.Invoke(this, new object[] { expression });
-        }
-
-        public IEnumerator<T> ExecuteQuery<T>(Expression expression)
-        {
             TranslateResult result = Translate(expression);
             Type entityType = result.Projector.Parameters[0].Type;
             Delegate projector = result.Projector.Compile();
-            List<T> items = new List<T>();
+            IList items = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(GetElementType(expression.Type)));
             foreach (XElement row in XElement.Parse(_service.Fetch(result.FetchXML)).Elements("result"))
             {
                 object record = Activator.CreateInstance(entityType);
@@ -56,9 +51,14 @@ namespace LinqtoCRM
                     PropertyInfo property = entityType.GetProperty(attribute.Name.LocalName);
                     property.SetValue(record, ReadValue(property.PropertyType, attribute.Value), null);
                 }
-                items.Add((T)projector.DynamicInvoke(record));
+                items.Add(projector.DynamicInvoke(record));
             }
             return items.GetEnumerator();
+        }
+
+        public IEnumerator<T> ExecuteQuery<T>(Expression expression)
+        {
+            return (IEnumerator<T>)Execute(expression);
         }
 
         /// <summary>

@@ -63,9 +63,9 @@ namespace LinqtoCRM.Tests
         public void UnsupportedOperatorThrowsNamingIt()
         {
             CrmQueryProvider_Accessor provider = Provider();
-            Expression skip = provider.Linq<account>().OrderBy(a => a.name).Skip(1).Expression;
+            IQueryable<account> skip = provider.Linq<account>().OrderBy(a => a.name).Skip(1);
 
-            NotSupportedException e = Assert.Throws<NotSupportedException>(() => provider.Translate(skip));
+            NotSupportedException e = Assert.Throws<NotSupportedException>(() => skip.ToList());
             Assert.Contains("'Skip'", e.Message);
         }
 
@@ -80,6 +80,22 @@ namespace LinqtoCRM.Tests
 
             Assert.IsType<Query<account>>(query);
             Assert.Equal(ordered.ToString(), query.ToString());
+        }
+
+        [Fact]
+        public void QueryAccessorReachesTheQuerysMembers()
+        {
+            IQueryable<account> ordered = Provider().Linq<account>().OrderBy(a => a.name);
+            Query_Accessor<account> shadow = Query_Accessor<account>.AttachShadow(ordered);
+            IQueryable<account> asQueryable = shadow;
+
+            Assert.Same(ordered.Expression, asQueryable.Expression);
+            Assert.Same(ordered.Expression, shadow.expression);
+            Assert.Equal(typeof(account), asQueryable.ElementType);
+            Assert.Same(ordered.Provider, asQueryable.Provider);
+            Assert.Same(ordered.Provider, shadow.provider);
+            Assert.Equal(ordered.ToString(), shadow.ToString());
+            Assert.NotNull(shadow.GetEnumerator());
         }
 
         [Fact]
