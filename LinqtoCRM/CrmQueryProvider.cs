@@ -228,8 +228,14 @@ namespace LinqtoCRM
                 {
                     throw new NotSupportedException(string.Format("The condition '{0}' compares no attribute.", predicate));
                 }
+                object constant = Expression.Lambda(value).Compile().DynamicInvoke();
+                if (constant == null && (op == "eq" || op == "ne"))
+                {
+                    filter.Add(new XElement("condition", new XAttribute("attribute", attribute), new XAttribute("operator", op == "eq" ? "null" : "not-null")));
+                    return;
+                }
                 filter.Add(new XElement("condition", new XAttribute("attribute", attribute), new XAttribute("operator", op),
-                    new XAttribute("value", ValueText(Expression.Lambda(value).Compile().DynamicInvoke()))));
+                    new XAttribute("value", ValueText(constant))));
             }
 
             private static XElement Filter(string type)
