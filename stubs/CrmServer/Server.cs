@@ -249,12 +249,14 @@ namespace CrmServer
             return r => parts.All(p => p(r));
         }
 
-        // A record lacking the attribute matches no condition on it.
+        // A record lacking the attribute matches no condition on it but null.
         static Func<XElement, bool> Condition(string attribute, string op, string value)
         {
             Func<string, bool> test;
             switch (op)
             {
+                case "null": return r => r.Element(attribute) == null;
+                case "not-null": return r => r.Element(attribute) != null;
                 case "eq": test = s => Compare(s, value) == 0; break;
                 case "ne": test = s => Compare(s, value) != 0; break;
                 case "gt": test = s => Compare(s, value) > 0; break;

@@ -114,6 +114,7 @@ namespace LinqtoCRM.Tests
                 .Select(a => new { a.name, Revenue = a.revenue.Value })
                 .ToList();
             Assert.Equal(new[] { new { name = "Contoso", Revenue = 1000.5m }, new { name = "Adventure Works", Revenue = 7m } }, projected);
+            Assert.Equal(new[] { "Fabrikam" }, tagged.Where(a => a.revenue == null).Select(a => a.name).ToList());
 
             IEnumerator<account> records = provider.ExecuteQuery<account>(tagged.OrderBy(a => a.name).Expression);
             Assert.True(records.MoveNext());
