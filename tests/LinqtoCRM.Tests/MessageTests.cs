@@ -6,7 +6,7 @@ namespace LinqtoCRM.Tests
 {
     public class MessageTests
     {
-        // J4: a request's parameters and a response's results through their accessors.
+        // A request's parameters and a response's results through their accessors.
         [Fact]
         public void RequestAndResponseCarryTheirParameters()
         {

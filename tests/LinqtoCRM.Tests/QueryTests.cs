@@ -5,7 +5,7 @@ namespace LinqtoCRM.Tests
 {
     public class QueryTests
     {
-        // J6: a QueryExpression with its column set and criteria, set through the accessors.
+        // A QueryExpression with its column set and criteria, set through the accessors.
         [Fact]
         public void QueryExpressionTakesColumnsAndCriteria()
         {

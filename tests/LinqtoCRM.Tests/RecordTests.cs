@@ -5,7 +5,7 @@ namespace LinqtoCRM.Tests
 {
     public class RecordTests
     {
-        // J1: an accessor attached to a record reads and writes its attributes and their backing fields.
+        // An accessor attached to a record reads and writes its attributes and their backing fields.
         [Fact]
         public void AccessorReadsAndWritesARecordsAttributes()
         {

@@ -44,20 +44,20 @@ namespace LinqtoCRM.Tests
         {
             CrmService_Accessor service = Service();
             service.CallerIdValue = new CallerId { CallerGuid = Guid.NewGuid() };
-            Guid contoso = service.Create(new account { name = "Contoso J7" });
-            Guid fabrikam = service.Create(new account { name = "Fabrikam J7" });
+            Guid contoso = service.Create(new account { name = "Contoso Service" });
+            Guid fabrikam = service.Create(new account { name = "Fabrikam Service" });
 
             account read = (account)service.Retrieve("account", contoso, new ColumnSet { Attributes = new[] { "name" } });
-            Assert.Equal("Contoso J7", read.name);
+            Assert.Equal("Contoso Service", read.name);
             Assert.Null(read.accountid);
 
-            service.Update(new account { accountid = new Key { Value = contoso }, name = "Contoso J7 Ltd" });
-            BusinessEntityCollection found = service.RetrieveMultiple(NameQuery(LogicalOperator.And, "Contoso J7 Ltd"));
+            service.Update(new account { accountid = new Key { Value = contoso }, name = "Contoso Service Ltd" });
+            BusinessEntityCollection found = service.RetrieveMultiple(NameQuery(LogicalOperator.And, "Contoso Service Ltd"));
             Assert.Equal(contoso, ((account)Assert.Single(found.BusinessEntities)).accountid.Value);
 
             string resultset = service.Fetch("<fetch mapping=\"logical\"><entity name=\"account\"><attribute name=\"name\"/>"
-                + "<filter type=\"and\"><condition attribute=\"name\" operator=\"like\" value=\"fabrikam j%\"/></filter></entity></fetch>");
-            Assert.Equal("<resultset morerecords=\"0\"><result><name>Fabrikam J7</name></result></resultset>", resultset);
+                + "<filter type=\"and\"><condition attribute=\"name\" operator=\"like\" value=\"fabrikam s%\"/></filter></entity></fetch>");
+            Assert.Equal("<resultset morerecords=\"0\"><result><name>Fabrikam Service</name></result></resultset>", resultset);
 
             WhoAmIResponse me = (WhoAmIResponse)service.Execute(new WhoAmIRequest());
             Assert.NotEqual(Guid.Empty, me.UserId);
@@ -121,7 +121,7 @@ namespace LinqtoCRM.Tests
         public void AsyncCallRaisesItsCompletedEvent()
         {
             CrmService_Accessor service = Service();
-            Guid id = service.Create(new account { name = "Async J8" });
+            Guid id = service.Create(new account { name = "Async Service" });
             RetrieveCompletedEventArgs completed = null;
             int calls = 0;
             ManualResetEventSlim done = new ManualResetEventSlim();
@@ -132,7 +132,7 @@ namespace LinqtoCRM.Tests
 
             Assert.True(done.Wait(10000));
             Assert.Equal("state", completed.UserState);
-            Assert.Equal("Async J8", ((account)RetrieveCompletedEventArgs_Accessor.AttachShadow(completed).Result).name);
+            Assert.Equal("Async Service", ((account)RetrieveCompletedEventArgs_Accessor.AttachShadow(completed).Result).name);
             RetrieveCompletedEventHandler_Accessor shadow = RetrieveCompletedEventHandler_Accessor.AttachShadow(handler);
             shadow.EndInvoke(shadow.BeginInvoke(null, completed, null, null));
             Assert.Equal(2, calls);

@@ -5,7 +5,7 @@ namespace LinqtoCRM.Tests
 {
     public class StateTests
     {
-        // J3: state and other enums as static values, a new default instance, value__; a StateInfo's Value.
+        // State and other enums as static values, a new default instance, value__; a StateInfo's Value.
         [Fact]
         public void EnumsAndStateInfoReachTheirTargets()
         {

@@ -6,7 +6,7 @@ namespace LinqtoCRM.Tests
 {
     public class TargetTests
     {
-        // J5: a Target… carries its record or id, and a request takes it through its Target base.
+        // A Target… carries its record or id, and a request takes it through its Target base.
         [Fact]
         public void TargetsCarryTheirRecordOrId()
         {

@@ -6,7 +6,7 @@ namespace LinqtoCRM.Tests
 {
     public class ValueTests
     {
-        // J2: the CRM value types carry Value, IsNull and the rest through their accessors.
+        // The CRM value types carry Value, IsNull and the rest through their accessors.
         [Fact]
         public void ValueTypesCarryValueAndNullFlag()
         {
