@@ -111,7 +111,7 @@ namespace LinqtoCRM.crmservice2006
                 object[] arguments = new object[0];
                 // The invoked getter returns a boxed TaskState, which is unboxed here. A null or
                 // different type would throw an invalid cast.
-                return ((TaskState)(((TaskState)(m_privateObject.Invoke("get_Value", argumentTypes, arguments)))));
+                return ((TaskState)(m_privateObject.Invoke("get_Value", argumentTypes, arguments)));
             }
             [ShadowingAttribute("set_Value@1")]
             set

@@ -1205,9 +1205,7 @@ namespace LinqtoCRM.crmservice2006
                 object[] attr = new object[1];
                 // The parameter type names the set_Value overload to call.
                 ps[0] = typeof(SdkMessageProcessingStepState);
-                // This cast to the declared type does not change the value. It is stored in the
-                // object array as that type.
-                attr[0] = ((SdkMessageProcessingStepState)(value));
+                attr[0] = value;
                 m_privateObject.Invoke("set_Value", ps, attr);
             }
         }

@@ -86,7 +86,7 @@ using System.Xml.Schema;
             }
             set
             {
-                m_privateObject.SetField("businessEntityCollectionField", ((BusinessEntityCollection)(value)));
+                m_privateObject.SetField("businessEntityCollectionField", value);
             }
     }
 }

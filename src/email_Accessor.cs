@@ -54,9 +54,7 @@ namespace LinqtoCRM.crmservice2006
         /// </summary>
         public static email_Accessor AttachShadow(object a)
         {
-            // The object is cast explicitly so the PrivateObject(object, PrivateType) overload is
-            // chosen.
-            return new email_Accessor(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject((object)a, m_privateType));
+            return new email_Accessor(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(a, m_privateType));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("activityid")]
