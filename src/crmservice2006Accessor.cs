@@ -66,7 +66,7 @@ namespace LinqtoCRM.crmservice2006
                 object[] objArr = new object[0];
                 // The cast passes null through unchanged. It throws InvalidCastException only if
                 // the invoked method returns something that is not a quotedetail.
-                return ((global::LinqtoCRM.crmservice2006.quotedetail)(m_privateObject.Invoke((string)("get_QuoteDetail"), temp, objArr)));
+                return ((global::LinqtoCRM.crmservice2006.quotedetail)(m_privateObject.Invoke("get_QuoteDetail", temp, objArr)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_QuoteDetail@1")]
             set
@@ -78,7 +78,7 @@ namespace LinqtoCRM.crmservice2006
                 object[] objArr0 = new object[1];
                 temp0[0] = typeof(global::LinqtoCRM.crmservice2006.quotedetail);
                 objArr0[0] = value;
-                m_privateObject.Invoke((string)("set_QuoteDetail"), temp0, objArr0);
+                m_privateObject.Invoke("set_QuoteDetail", temp0, objArr0);
             }
         }
         
@@ -166,7 +166,7 @@ namespace LinqtoCRM.crmservice2006
                 // Zero-length arrays select the parameterless getter.
                 System.Type[] temp = new System.Type[0];
                 object[] objArr = new object[0];
-                return ((global::LinqtoCRM.crmservice2006.quoteclose)(m_privateObject.Invoke((string)("get_QuoteClose"), temp, objArr)));
+                return ((global::LinqtoCRM.crmservice2006.quoteclose)(m_privateObject.Invoke("get_QuoteClose", temp, objArr)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_QuoteClose@1")]
             set
@@ -176,7 +176,7 @@ namespace LinqtoCRM.crmservice2006
                 object[] objArr0 = new object[1];
                 temp0[0] = typeof(global::LinqtoCRM.crmservice2006.quoteclose);
                 objArr0[0] = value;
-                m_privateObject.Invoke((string)("set_QuoteClose"), temp0, objArr0);
+                m_privateObject.Invoke("set_QuoteClose", temp0, objArr0);
             }
         }
         
@@ -252,7 +252,7 @@ namespace LinqtoCRM.crmservice2006
                 // Empty type and argument arrays pick the parameterless get_Quote.
                 System.Type[] temp = new System.Type[0];
                 object[] objArr = new object[0];
-                return ((global::LinqtoCRM.crmservice2006.quote)(m_privateObject.Invoke((string)("get_Quote"), temp, objArr)));
+                return ((global::LinqtoCRM.crmservice2006.quote)(m_privateObject.Invoke("get_Quote", temp, objArr)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Quote@1")]
             set
@@ -262,7 +262,7 @@ namespace LinqtoCRM.crmservice2006
                 object[] objArr0 = new object[1];
                 temp0[0] = typeof(global::LinqtoCRM.crmservice2006.quote);
                 objArr0[0] = value;
-                m_privateObject.Invoke((string)("set_Quote"), temp0, objArr0);
+                m_privateObject.Invoke("set_Quote", temp0, objArr0);
             }
         }
         
@@ -339,7 +339,7 @@ namespace LinqtoCRM.crmservice2006
                 // Parameterless overload selection for get_Queue.
                 System.Type[] temp = new System.Type[0];
                 object[] objArr = new object[0];
-                return ((global::LinqtoCRM.crmservice2006.queue)(m_privateObject.Invoke((string)("get_Queue"), temp, objArr)));
+                return ((global::LinqtoCRM.crmservice2006.queue)(m_privateObject.Invoke("get_Queue", temp, objArr)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Queue@1")]
             set
@@ -349,7 +349,7 @@ namespace LinqtoCRM.crmservice2006
                 object[] objArr0 = new object[1];
                 temp0[0] = typeof(global::LinqtoCRM.crmservice2006.queue);
                 objArr0[0] = value;
-                m_privateObject.Invoke((string)("set_Queue"), temp0, objArr0);
+                m_privateObject.Invoke("set_Queue", temp0, objArr0);
             }
         }
         
@@ -425,7 +425,7 @@ namespace LinqtoCRM.crmservice2006
                 // Selects the parameterless getter.
                 System.Type[] temp = new System.Type[0];
                 object[] objArr = new object[0];
-                return ((global::LinqtoCRM.crmservice2006.quarterlyfiscalcalendar)(m_privateObject.Invoke((string)("get_QuarterlyFiscalCalendar"), temp, objArr)));
+                return ((global::LinqtoCRM.crmservice2006.quarterlyfiscalcalendar)(m_privateObject.Invoke("get_QuarterlyFiscalCalendar", temp, objArr)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_QuarterlyFiscalCalendar@1")]
             set
@@ -435,7 +435,7 @@ namespace LinqtoCRM.crmservice2006
                 object[] objArr0 = new object[1];
                 temp0[0] = typeof(global::LinqtoCRM.crmservice2006.quarterlyfiscalcalendar);
                 objArr0[0] = value;
-                m_privateObject.Invoke((string)("set_QuarterlyFiscalCalendar"), temp0, objArr0);
+                m_privateObject.Invoke("set_QuarterlyFiscalCalendar", temp0, objArr0);
             }
         }
         
@@ -511,7 +511,7 @@ namespace LinqtoCRM.crmservice2006
                 // Selects the parameterless getter.
                 System.Type[] temp = new System.Type[0];
                 object[] objArr = new object[0];
-                return ((global::LinqtoCRM.crmservice2006.productpricelevel)(m_privateObject.Invoke((string)("get_ProductPriceLevel"), temp, objArr)));
+                return ((global::LinqtoCRM.crmservice2006.productpricelevel)(m_privateObject.Invoke("get_ProductPriceLevel", temp, objArr)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_ProductPriceLevel@1")]
             set
@@ -521,7 +521,7 @@ namespace LinqtoCRM.crmservice2006
                 object[] objArr0 = new object[1];
                 temp0[0] = typeof(global::LinqtoCRM.crmservice2006.productpricelevel);
                 objArr0[0] = value;
-                m_privateObject.Invoke((string)("set_ProductPriceLevel"), temp0, objArr0);
+                m_privateObject.Invoke("set_ProductPriceLevel", temp0, objArr0);
             }
         }
         
@@ -597,7 +597,7 @@ namespace LinqtoCRM.crmservice2006
                 // Selects the parameterless get_Product.
                 System.Type[] temp = new System.Type[0];
                 object[] objArr = new object[0];
-                return ((global::LinqtoCRM.crmservice2006.product)(m_privateObject.Invoke((string)("get_Product"), temp, objArr)));
+                return ((global::LinqtoCRM.crmservice2006.product)(m_privateObject.Invoke("get_Product", temp, objArr)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Product@1")]
             set
@@ -607,7 +607,7 @@ namespace LinqtoCRM.crmservice2006
                 object[] objArr0 = new object[1];
                 temp0[0] = typeof(global::LinqtoCRM.crmservice2006.product);
                 objArr0[0] = value;
-                m_privateObject.Invoke((string)("set_Product"), temp0, objArr0);
+                m_privateObject.Invoke("set_Product", temp0, objArr0);
             }
         }
         
@@ -683,7 +683,7 @@ namespace LinqtoCRM.crmservice2006
                 // Selects the parameterless getter.
                 System.Type[] temp = new System.Type[0];
                 object[] objArr = new object[0];
-                return ((global::LinqtoCRM.crmservice2006.pricelevel)(m_privateObject.Invoke((string)("get_PriceLevel"), temp, objArr)));
+                return ((global::LinqtoCRM.crmservice2006.pricelevel)(m_privateObject.Invoke("get_PriceLevel", temp, objArr)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_PriceLevel@1")]
             set
@@ -693,7 +693,7 @@ namespace LinqtoCRM.crmservice2006
                 object[] objArr0 = new object[1];
                 temp0[0] = typeof(global::LinqtoCRM.crmservice2006.pricelevel);
                 objArr0[0] = value;
-                m_privateObject.Invoke((string)("set_PriceLevel"), temp0, objArr0);
+                m_privateObject.Invoke("set_PriceLevel", temp0, objArr0);
             }
         }
         
@@ -769,7 +769,7 @@ namespace LinqtoCRM.crmservice2006
                 // Selects the parameterless getter.
                 System.Type[] temp = new System.Type[0];
                 object[] objArr = new object[0];
-                return ((global::LinqtoCRM.crmservice2006.plugintype)(m_privateObject.Invoke((string)("get_PluginType"), temp, objArr)));
+                return ((global::LinqtoCRM.crmservice2006.plugintype)(m_privateObject.Invoke("get_PluginType", temp, objArr)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_PluginType@1")]
             set
@@ -779,7 +779,7 @@ namespace LinqtoCRM.crmservice2006
                 object[] objArr0 = new object[1];
                 temp0[0] = typeof(global::LinqtoCRM.crmservice2006.plugintype);
                 objArr0[0] = value;
-                m_privateObject.Invoke((string)("set_PluginType"), temp0, objArr0);
+                m_privateObject.Invoke("set_PluginType", temp0, objArr0);
             }
         }
         
@@ -855,7 +855,7 @@ namespace LinqtoCRM.crmservice2006
                 // Selects the parameterless getter.
                 System.Type[] temp = new System.Type[0];
                 object[] objArr = new object[0];
-                return ((global::LinqtoCRM.crmservice2006.pluginassembly)(m_privateObject.Invoke((string)("get_PluginAssembly"), temp, objArr)));
+                return ((global::LinqtoCRM.crmservice2006.pluginassembly)(m_privateObject.Invoke("get_PluginAssembly", temp, objArr)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_PluginAssembly@1")]
             set
@@ -865,7 +865,7 @@ namespace LinqtoCRM.crmservice2006
                 object[] objArr0 = new object[1];
                 temp0[0] = typeof(global::LinqtoCRM.crmservice2006.pluginassembly);
                 objArr0[0] = value;
-                m_privateObject.Invoke((string)("set_PluginAssembly"), temp0, objArr0);
+                m_privateObject.Invoke("set_PluginAssembly", temp0, objArr0);
             }
         }
         
@@ -941,7 +941,7 @@ namespace LinqtoCRM.crmservice2006
                 // Selects the parameterless getter.
                 System.Type[] temp = new System.Type[0];
                 object[] objArr = new object[0];
-                return ((global::LinqtoCRM.crmservice2006.picklistmapping)(m_privateObject.Invoke((string)("get_PickListMapping"), temp, objArr)));
+                return ((global::LinqtoCRM.crmservice2006.picklistmapping)(m_privateObject.Invoke("get_PickListMapping", temp, objArr)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_PickListMapping@1")]
             set
@@ -951,7 +951,7 @@ namespace LinqtoCRM.crmservice2006
                 object[] objArr0 = new object[1];
                 temp0[0] = typeof(global::LinqtoCRM.crmservice2006.picklistmapping);
                 objArr0[0] = value;
-                m_privateObject.Invoke((string)("set_PickListMapping"), temp0, objArr0);
+                m_privateObject.Invoke("set_PickListMapping", temp0, objArr0);
             }
         }
         
@@ -1027,7 +1027,7 @@ namespace LinqtoCRM.crmservice2006
                 // Selects the parameterless getter.
                 System.Type[] temp = new System.Type[0];
                 object[] objArr = new object[0];
-                return ((global::LinqtoCRM.crmservice2006.phonecall)(m_privateObject.Invoke((string)("get_PhoneCall"), temp, objArr)));
+                return ((global::LinqtoCRM.crmservice2006.phonecall)(m_privateObject.Invoke("get_PhoneCall", temp, objArr)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_PhoneCall@1")]
             set
@@ -1037,7 +1037,7 @@ namespace LinqtoCRM.crmservice2006
                 object[] objArr0 = new object[1];
                 temp0[0] = typeof(global::LinqtoCRM.crmservice2006.phonecall);
                 objArr0[0] = value;
-                m_privateObject.Invoke((string)("set_PhoneCall"), temp0, objArr0);
+                m_privateObject.Invoke("set_PhoneCall", temp0, objArr0);
             }
         }
         
@@ -1113,7 +1113,7 @@ namespace LinqtoCRM.crmservice2006
                 // Selects the parameterless getter.
                 System.Type[] temp = new System.Type[0];
                 object[] objArr = new object[0];
-                return ((global::LinqtoCRM.crmservice2006.ownermapping)(m_privateObject.Invoke((string)("get_OwnerMapping"), temp, objArr)));
+                return ((global::LinqtoCRM.crmservice2006.ownermapping)(m_privateObject.Invoke("get_OwnerMapping", temp, objArr)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_OwnerMapping@1")]
             set
@@ -1123,7 +1123,7 @@ namespace LinqtoCRM.crmservice2006
                 object[] objArr0 = new object[1];
                 temp0[0] = typeof(global::LinqtoCRM.crmservice2006.ownermapping);
                 objArr0[0] = value;
-                m_privateObject.Invoke((string)("set_OwnerMapping"), temp0, objArr0);
+                m_privateObject.Invoke("set_OwnerMapping", temp0, objArr0);
             }
         }
         

@@ -79,10 +79,10 @@ namespace LinqtoCRM.crmservice2006 {
                 // property type of the wrapped class.
                 Type[] argumentTypes_2 = new Type[1];
                 object[] arguments_2 = new object[1];
-                argumentTypes_2[((int)(0))] = typeof(Lookup);
+                argumentTypes_2[0] = typeof(Lookup);
                 // Null is forwarded as is; whatever the wrapped setter does with null applies here
                 // too.
-                arguments_2[((int)(0))] = value;
+                arguments_2[0] = value;
                 this.m_privateObject.Invoke("set_businessunitid", argumentTypes_2, arguments_2);
             }
         }
@@ -99,8 +99,8 @@ namespace LinqtoCRM.crmservice2006 {
             set {
                 Type[] argumentTypes_4 = new Type[1];
                 object[] arguments_4 = new object[1];
-                argumentTypes_4[((int)(0))] = typeof(Lookup);
-                arguments_4[((int)(0))] = value;
+                argumentTypes_4[0] = typeof(Lookup);
+                arguments_4[0] = value;
                 this.m_privateObject.Invoke("set_createdby", argumentTypes_4, arguments_4);
             }
         }
@@ -117,8 +117,8 @@ namespace LinqtoCRM.crmservice2006 {
             set {
                 Type[] argumentTypes_6 = new Type[1];
                 object[] arguments_6 = new object[1];
-                argumentTypes_6[((int)(0))] = typeof(CrmDateTime);
-                arguments_6[((int)(0))] = value;
+                argumentTypes_6[0] = typeof(CrmDateTime);
+                arguments_6[0] = value;
                 this.m_privateObject.Invoke("set_createdon", argumentTypes_6, arguments_6);
             }
         }
@@ -135,8 +135,8 @@ namespace LinqtoCRM.crmservice2006 {
             set {
                 Type[] argumentTypes_8 = new Type[1];
                 object[] arguments_8 = new object[1];
-                argumentTypes_8[((int)(0))] = typeof(CrmDateTime);
-                arguments_8[((int)(0))] = value;
+                argumentTypes_8[0] = typeof(CrmDateTime);
+                arguments_8[0] = value;
                 this.m_privateObject.Invoke("set_lastactivityon", argumentTypes_8, arguments_8);
             }
         }
@@ -153,8 +153,8 @@ namespace LinqtoCRM.crmservice2006 {
             set {
                 Type[] argumentTypes_10 = new Type[1];
                 object[] arguments_10 = new object[1];
-                argumentTypes_10[((int)(0))] = typeof(Lookup);
-                arguments_10[((int)(0))] = value;
+                argumentTypes_10[0] = typeof(Lookup);
+                arguments_10[0] = value;
                 this.m_privateObject.Invoke("set_modifiedby", argumentTypes_10, arguments_10);
             }
         }
@@ -171,8 +171,8 @@ namespace LinqtoCRM.crmservice2006 {
             set {
                 Type[] argumentTypes_12 = new Type[1];
                 object[] arguments_12 = new object[1];
-                argumentTypes_12[((int)(0))] = typeof(CrmDateTime);
-                arguments_12[((int)(0))] = value;
+                argumentTypes_12[0] = typeof(CrmDateTime);
+                arguments_12[0] = value;
                 this.m_privateObject.Invoke("set_modifiedon", argumentTypes_12, arguments_12);
             }
         }
@@ -193,8 +193,8 @@ namespace LinqtoCRM.crmservice2006 {
             set {
                 Type[] argumentTypes_14 = new Type[1];
                 object[] arguments_14 = new object[1];
-                argumentTypes_14[((int)(0))] = typeof(UniqueIdentifier);
-                arguments_14[((int)(0))] = value;
+                argumentTypes_14[0] = typeof(UniqueIdentifier);
+                arguments_14[0] = value;
                 this.m_privateObject.Invoke("set_objectid", argumentTypes_14, arguments_14);
             }
         }
@@ -211,8 +211,8 @@ namespace LinqtoCRM.crmservice2006 {
             set {
                 Type[] argumentTypes_16 = new Type[1];
                 object[] arguments_16 = new object[1];
-                argumentTypes_16[((int)(0))] = typeof(string);
-                arguments_16[((int)(0))] = value;
+                argumentTypes_16[0] = typeof(string);
+                arguments_16[0] = value;
                 this.m_privateObject.Invoke("set_objecttype", argumentTypes_16, arguments_16);
             }
         }
@@ -229,8 +229,8 @@ namespace LinqtoCRM.crmservice2006 {
             set {
                 Type[] argumentTypes_18 = new Type[1];
                 object[] arguments_18 = new object[1];
-                argumentTypes_18[((int)(0))] = typeof(Lookup);
-                arguments_18[((int)(0))] = value;
+                argumentTypes_18[0] = typeof(Lookup);
+                arguments_18[0] = value;
                 this.m_privateObject.Invoke("set_parentid", argumentTypes_18, arguments_18);
             }
         }
@@ -247,8 +247,8 @@ namespace LinqtoCRM.crmservice2006 {
             set {
                 Type[] argumentTypes_20 = new Type[1];
                 object[] arguments_20 = new object[1];
-                argumentTypes_20[((int)(0))] = typeof(Lookup);
-                arguments_20[((int)(0))] = value;
+                argumentTypes_20[0] = typeof(Lookup);
+                arguments_20[0] = value;
                 this.m_privateObject.Invoke("set_processid", argumentTypes_20, arguments_20);
             }
         }
@@ -265,8 +265,8 @@ namespace LinqtoCRM.crmservice2006 {
             set {
                 Type[] argumentTypes_22 = new Type[1];
                 object[] arguments_22 = new object[1];
-                argumentTypes_22[((int)(0))] = typeof(Key);
-                arguments_22[((int)(0))] = value;
+                argumentTypes_22[0] = typeof(Key);
+                arguments_22[0] = value;
                 this.m_privateObject.Invoke("set_processinstanceid", argumentTypes_22, arguments_22);
             }
         }
@@ -283,8 +283,8 @@ namespace LinqtoCRM.crmservice2006 {
             set {
                 Type[] argumentTypes_24 = new Type[1];
                 object[] arguments_24 = new object[1];
-                argumentTypes_24[((int)(0))] = typeof(Lookup);
-                arguments_24[((int)(0))] = value;
+                argumentTypes_24[0] = typeof(Lookup);
+                arguments_24[0] = value;
                 this.m_privateObject.Invoke("set_startedby", argumentTypes_24, arguments_24);
             }
         }
@@ -301,8 +301,8 @@ namespace LinqtoCRM.crmservice2006 {
             set {
                 Type[] argumentTypes_26 = new Type[1];
                 object[] arguments_26 = new object[1];
-                argumentTypes_26[((int)(0))] = typeof(CrmDateTime);
-                arguments_26[((int)(0))] = value;
+                argumentTypes_26[0] = typeof(CrmDateTime);
+                arguments_26[0] = value;
                 this.m_privateObject.Invoke("set_startedon", argumentTypes_26, arguments_26);
             }
         }
@@ -323,8 +323,8 @@ namespace LinqtoCRM.crmservice2006 {
             set {
                 Type[] argumentTypes_28 = new Type[1];
                 object[] arguments_28 = new object[1];
-                argumentTypes_28[((int)(0))] = typeof(WFProcessInstanceStateInfo);
-                arguments_28[((int)(0))] = value;
+                argumentTypes_28[0] = typeof(WFProcessInstanceStateInfo);
+                arguments_28[0] = value;
                 this.m_privateObject.Invoke("set_statecode", argumentTypes_28, arguments_28);
             }
         }
@@ -345,8 +345,8 @@ namespace LinqtoCRM.crmservice2006 {
             set {
                 Type[] argumentTypes_30 = new Type[1];
                 object[] arguments_30 = new object[1];
-                argumentTypes_30[((int)(0))] = typeof(CrmNumber);
-                arguments_30[((int)(0))] = value;
+                argumentTypes_30[0] = typeof(CrmNumber);
+                arguments_30[0] = value;
                 this.m_privateObject.Invoke("set_stepcounter", argumentTypes_30, arguments_30);
             }
         }
@@ -363,8 +363,8 @@ namespace LinqtoCRM.crmservice2006 {
             set {
                 Type[] argumentTypes_32 = new Type[1];
                 object[] arguments_32 = new object[1];
-                argumentTypes_32[((int)(0))] = typeof(CrmNumber);
-                arguments_32[((int)(0))] = value;
+                argumentTypes_32[0] = typeof(CrmNumber);
+                arguments_32[0] = value;
                 this.m_privateObject.Invoke("set_timezoneruleversionnumber", argumentTypes_32, arguments_32);
             }
         }
@@ -381,8 +381,8 @@ namespace LinqtoCRM.crmservice2006 {
             set {
                 Type[] argumentTypes_34 = new Type[1];
                 object[] arguments_34 = new object[1];
-                argumentTypes_34[((int)(0))] = typeof(Lookup);
-                arguments_34[((int)(0))] = value;
+                argumentTypes_34[0] = typeof(Lookup);
+                arguments_34[0] = value;
                 this.m_privateObject.Invoke("set_usercontext", argumentTypes_34, arguments_34);
             }
         }
@@ -399,8 +399,8 @@ namespace LinqtoCRM.crmservice2006 {
             set {
                 Type[] argumentTypes_36 = new Type[1];
                 object[] arguments_36 = new object[1];
-                argumentTypes_36[((int)(0))] = typeof(CrmNumber);
-                arguments_36[((int)(0))] = value;
+                argumentTypes_36[0] = typeof(CrmNumber);
+                arguments_36[0] = value;
                 this.m_privateObject.Invoke("set_utcconversiontimezonecode", argumentTypes_36, arguments_36);
             }
         }

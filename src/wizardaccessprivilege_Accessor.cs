@@ -80,10 +80,10 @@ namespace LinqtoCRM.crmservice2006 {
                 // must change together with the property type in the wrapped class.
                 Type[] argumentTypes_2 = new Type[1];
                 object[] arguments_2 = new object[1];
-                argumentTypes_2[((int)(0))] = typeof(Lookup);
+                argumentTypes_2[0] = typeof(Lookup);
                 // A null value is passed straight to the wrapped setter; any null handling belongs
                 // to that setter, not to the accessor.
-                arguments_2[((int)(0))] = value;
+                arguments_2[0] = value;
                 this.m_privateObject.Invoke("set_createdby", argumentTypes_2, arguments_2);
             }
         }
@@ -100,8 +100,8 @@ namespace LinqtoCRM.crmservice2006 {
             set {
                 Type[] argumentTypes_4 = new Type[1];
                 object[] arguments_4 = new object[1];
-                argumentTypes_4[((int)(0))] = typeof(CrmDateTime);
-                arguments_4[((int)(0))] = value;
+                argumentTypes_4[0] = typeof(CrmDateTime);
+                arguments_4[0] = value;
                 this.m_privateObject.Invoke("set_createdon", argumentTypes_4, arguments_4);
             }
         }
@@ -118,8 +118,8 @@ namespace LinqtoCRM.crmservice2006 {
             set {
                 Type[] argumentTypes_6 = new Type[1];
                 object[] arguments_6 = new object[1];
-                argumentTypes_6[((int)(0))] = typeof(string);
-                arguments_6[((int)(0))] = value;
+                argumentTypes_6[0] = typeof(string);
+                arguments_6[0] = value;
                 this.m_privateObject.Invoke("set_entityname", argumentTypes_6, arguments_6);
             }
         }
@@ -136,8 +136,8 @@ namespace LinqtoCRM.crmservice2006 {
             set {
                 Type[] argumentTypes_8 = new Type[1];
                 object[] arguments_8 = new object[1];
-                argumentTypes_8[((int)(0))] = typeof(Lookup);
-                arguments_8[((int)(0))] = value;
+                argumentTypes_8[0] = typeof(Lookup);
+                arguments_8[0] = value;
                 this.m_privateObject.Invoke("set_modifiedby", argumentTypes_8, arguments_8);
             }
         }
@@ -154,8 +154,8 @@ namespace LinqtoCRM.crmservice2006 {
             set {
                 Type[] argumentTypes_10 = new Type[1];
                 object[] arguments_10 = new object[1];
-                argumentTypes_10[((int)(0))] = typeof(CrmDateTime);
-                arguments_10[((int)(0))] = value;
+                argumentTypes_10[0] = typeof(CrmDateTime);
+                arguments_10[0] = value;
                 this.m_privateObject.Invoke("set_modifiedon", argumentTypes_10, arguments_10);
             }
         }
@@ -172,8 +172,8 @@ namespace LinqtoCRM.crmservice2006 {
             set {
                 Type[] argumentTypes_12 = new Type[1];
                 object[] arguments_12 = new object[1];
-                argumentTypes_12[((int)(0))] = typeof(Lookup);
-                arguments_12[((int)(0))] = value;
+                argumentTypes_12[0] = typeof(Lookup);
+                arguments_12[0] = value;
                 this.m_privateObject.Invoke("set_organizationid", argumentTypes_12, arguments_12);
             }
         }
@@ -190,8 +190,8 @@ namespace LinqtoCRM.crmservice2006 {
             set {
                 Type[] argumentTypes_14 = new Type[1];
                 object[] arguments_14 = new object[1];
-                argumentTypes_14[((int)(0))] = typeof(string);
-                arguments_14[((int)(0))] = value;
+                argumentTypes_14[0] = typeof(string);
+                arguments_14[0] = value;
                 this.m_privateObject.Invoke("set_privilegename", argumentTypes_14, arguments_14);
             }
         }
@@ -208,8 +208,8 @@ namespace LinqtoCRM.crmservice2006 {
             set {
                 Type[] argumentTypes_16 = new Type[1];
                 object[] arguments_16 = new object[1];
-                argumentTypes_16[((int)(0))] = typeof(Lookup);
-                arguments_16[((int)(0))] = value;
+                argumentTypes_16[0] = typeof(Lookup);
+                arguments_16[0] = value;
                 this.m_privateObject.Invoke("set_webwizardid", argumentTypes_16, arguments_16);
             }
         }
@@ -226,8 +226,8 @@ namespace LinqtoCRM.crmservice2006 {
             set {
                 Type[] argumentTypes_18 = new Type[1];
                 object[] arguments_18 = new object[1];
-                argumentTypes_18[((int)(0))] = typeof(Key);
-                arguments_18[((int)(0))] = value;
+                argumentTypes_18[0] = typeof(Key);
+                arguments_18[0] = value;
                 this.m_privateObject.Invoke("set_wizardaccessprivilegeid", argumentTypes_18, arguments_18);
             }
         }
