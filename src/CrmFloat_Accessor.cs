@@ -96,24 +96,24 @@ namespace LinqtoCRM.crmservice2006
             {
                 // An empty type array selects the parameterless overload of get_IsNull. Passing
                 // null instead would not state a signature for the lookup.
-                System.Type [] globalParams = new System.Type[0];
-                object [] localParams = new object[0];
+                System.Type [] paramTypes = new System.Type[0];
+                object [] paramValues = new object[0];
                 // The call goes through the real getter, so any logic in it runs. The unboxing
                 // cast throws if the invoke returns null.
-                return (bool)m_privateObject.Invoke("get_IsNull", globalParams, localParams);
+                return (bool)m_privateObject.Invoke("get_IsNull", paramTypes, paramValues);
             }
             [ShadowingAttribute("set_IsNull@1")]
             set
             {
                 // One slot for the setter's single argument. The type array and value array must
                 // stay the same length and in the same order.
-                System.Type [] globalParams = new System.Type[1];
-                object [] localParams = new object[1];
+                System.Type [] paramTypes = new System.Type[1];
+                object [] paramValues = new object[1];
                 // The declared type picks the overload by signature, so it must match the setter's
                 // parameter type exactly, not just be assignable.
-                globalParams[0] = typeof(bool);
-                localParams[0] = value;
-                m_privateObject.Invoke("set_IsNull", globalParams, localParams);
+                paramTypes[0] = typeof(bool);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_IsNull", paramTypes, paramValues);
             }
         }
 
@@ -128,19 +128,19 @@ namespace LinqtoCRM.crmservice2006
             [ShadowingAttribute("get_IsNullSpecified@0")]
             get
             {
-                System.Type [] globalParams = new System.Type[0];
-                object [] localParams = new object[0];
+                System.Type [] paramTypes = new System.Type[0];
+                object [] paramValues = new object[0];
                 // Unboxed to bool, so a null result throws here instead of reading as false.
-                return (bool)m_privateObject.Invoke("get_IsNullSpecified", globalParams, localParams);
+                return (bool)m_privateObject.Invoke("get_IsNullSpecified", paramTypes, paramValues);
             }
             [ShadowingAttribute("set_IsNullSpecified@1")]
             set
             {
-                System.Type [] globalParams = new System.Type[1];
-                object [] localParams = new object[1];
-                globalParams[0] = typeof(bool);
-                localParams[0] = value;
-                m_privateObject.Invoke("set_IsNullSpecified", globalParams, localParams);
+                System.Type [] paramTypes = new System.Type[1];
+                object [] paramValues = new object[1];
+                paramTypes[0] = typeof(bool);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_IsNullSpecified", paramTypes, paramValues);
             }
         }
 
@@ -153,22 +153,22 @@ namespace LinqtoCRM.crmservice2006
             [ShadowingAttribute("get_formattedvalue@0")]
             get
             {
-                System.Type [] globalParams = new System.Type[0];
-                object [] localParams = new object[0];
+                System.Type [] paramTypes = new System.Type[0];
+                object [] paramValues = new object[0];
                 // A reference cast, so a null formatted value comes back as null without an
                 // exception.
-                return (string)m_privateObject.Invoke("get_formattedvalue", globalParams, localParams);
+                return (string)m_privateObject.Invoke("get_formattedvalue", paramTypes, paramValues);
             }
             [ShadowingAttribute("set_formattedvalue@1")]
             set
             {
-                System.Type [] globalParams = new System.Type[1];
-                object [] localParams = new object[1];
+                System.Type [] paramTypes = new System.Type[1];
+                object [] paramValues = new object[1];
                 // Declared as string so a null value still resolves the right setter. The value
                 // alone would carry no type.
-                globalParams[0] = typeof(string);
-                localParams[0] = value;
-                m_privateObject.Invoke("set_formattedvalue", globalParams, localParams);
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_formattedvalue", paramTypes, paramValues);
             }
         }
 
@@ -181,21 +181,21 @@ namespace LinqtoCRM.crmservice2006
             [ShadowingAttribute("get_Value@0")]
             get
             {
-                System.Type [] globalParams = new System.Type[0];
-                object [] localParams = new object[0];
+                System.Type [] paramTypes = new System.Type[0];
+                object [] paramValues = new object[0];
                 // Unboxed to double. The result must be a boxed double exactly, since a boxed
                 // float or int would fail the cast.
-                return (double)m_privateObject.Invoke("get_Value", globalParams, localParams);
+                return (double)m_privateObject.Invoke("get_Value", paramTypes, paramValues);
             }
             [ShadowingAttribute("set_Value@1")]
             set
             {
-                System.Type [] globalParams = new System.Type[1];
-                object [] localParams = new object[1];
+                System.Type [] paramTypes = new System.Type[1];
+                object [] paramValues = new object[1];
                 // Must be typeof(double), matching the setter's parameter, or no method is found.
-                globalParams[0] = typeof(double);
-                localParams[0] = value;
-                m_privateObject.Invoke("set_Value", globalParams, localParams);
+                paramTypes[0] = typeof(double);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_Value", paramTypes, paramValues);
             }
         }
 

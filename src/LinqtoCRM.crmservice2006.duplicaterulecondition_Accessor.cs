@@ -75,10 +75,10 @@ namespace LinqtoCRM.crmservice2006
                 // not the property name, is what gets looked up, so the compiler-generated get_
                 // prefix must stay.
                 Type[] p = new Type[0];
-                object[] pWithNames = new object[0];
+                object[] pValues = new object[0];
                 // The cast assumes the getter returns a string or null; any other runtime type
                 // throws InvalidCastException here.
-                return ((string)(this.m_privateObject.Invoke("get_baseattributename", p, pWithNames)));
+                return ((string)(this.m_privateObject.Invoke("get_baseattributename", p, pValues)));
             }
             // The "@1" suffix in the shadowing name records that the setter takes one argument,
             // matching the single-entry arrays below.
@@ -89,12 +89,12 @@ namespace LinqtoCRM.crmservice2006
                 // order; typeof(string) picks the setter overload even when value is null and its
                 // type can't be inferred.
                 Type[] p = new Type[1];
-                object[] pWithNames = new object[1];
+                object[] pValues = new object[1];
                 p[0] = typeof(string);
-                pWithNames[0] = value;
+                pValues[0] = value;
                 // Any exception thrown by the real setter comes back through reflection, usually
                 // wrapped rather than raised directly.
-                this.m_privateObject.Invoke("set_baseattributename", p, pWithNames);
+                this.m_privateObject.Invoke("set_baseattributename", p, pValues);
             }
         }
         
@@ -105,21 +105,21 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 Type[] p = new Type[0];
-                object[] pWithNames = new object[0];
+                object[] pValues = new object[0];
                 // Null passes through the reference-type cast unchanged, so an unset createdby
                 // returns null and does not throw.
-                return ((Lookup)(this.m_privateObject.Invoke("get_createdby", p, pWithNames)));
+                return ((Lookup)(this.m_privateObject.Invoke("get_createdby", p, pValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_createdby@1")]
             set
             {
                 Type[] p = new Type[1];
-                object[] pWithNames = new object[1];
+                object[] pValues = new object[1];
                 // The declared type must match the setter's parameter exactly; a subtype here
                 // would not resolve the overload.
                 p[0] = typeof(Lookup);
-                pWithNames[0] = value;
-                this.m_privateObject.Invoke("set_createdby", p, pWithNames);
+                pValues[0] = value;
+                this.m_privateObject.Invoke("set_createdby", p, pValues);
             }
         }
         
@@ -130,17 +130,17 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 Type[] p = new Type[0];
-                object[] pWithNames = new object[0];
-                return ((CrmDateTime)(this.m_privateObject.Invoke("get_createdon", p, pWithNames)));
+                object[] pValues = new object[0];
+                return ((CrmDateTime)(this.m_privateObject.Invoke("get_createdon", p, pValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_createdon@1")]
             set
             {
                 Type[] p = new Type[1];
-                object[] pWithNames = new object[1];
+                object[] pValues = new object[1];
                 p[0] = typeof(CrmDateTime);
-                pWithNames[0] = value;
-                this.m_privateObject.Invoke("set_createdon", p, pWithNames);
+                pValues[0] = value;
+                this.m_privateObject.Invoke("set_createdon", p, pValues);
             }
         }
         
@@ -151,19 +151,19 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 Type[] p = new Type[0];
-                object[] pWithNames = new object[0];
+                object[] pValues = new object[0];
                 // Reads the identifier through its property getter, so any logic in that getter
                 // runs; use duplicateruleconditionidField to read the stored value directly.
-                return ((Key)(this.m_privateObject.Invoke("get_duplicateruleconditionid", p, pWithNames)));
+                return ((Key)(this.m_privateObject.Invoke("get_duplicateruleconditionid", p, pValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_duplicateruleconditionid@1")]
             set
             {
                 Type[] p = new Type[1];
-                object[] pWithNames = new object[1];
+                object[] pValues = new object[1];
                 p[0] = typeof(Key);
-                pWithNames[0] = value;
-                this.m_privateObject.Invoke("set_duplicateruleconditionid", p, pWithNames);
+                pValues[0] = value;
+                this.m_privateObject.Invoke("set_duplicateruleconditionid", p, pValues);
             }
         }
         
@@ -174,17 +174,17 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 Type[] p = new Type[0];
-                object[] pWithNames = new object[0];
-                return ((string)(this.m_privateObject.Invoke("get_matchingattributename", p, pWithNames)));
+                object[] pValues = new object[0];
+                return ((string)(this.m_privateObject.Invoke("get_matchingattributename", p, pValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_matchingattributename@1")]
             set
             {
                 Type[] p = new Type[1];
-                object[] pWithNames = new object[1];
+                object[] pValues = new object[1];
                 p[0] = typeof(string);
-                pWithNames[0] = value;
-                this.m_privateObject.Invoke("set_matchingattributename", p, pWithNames);
+                pValues[0] = value;
+                this.m_privateObject.Invoke("set_matchingattributename", p, pValues);
             }
         }
         
@@ -195,17 +195,17 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 Type[] p = new Type[0];
-                object[] pWithNames = new object[0];
-                return ((Lookup)(this.m_privateObject.Invoke("get_modifiedby", p, pWithNames)));
+                object[] pValues = new object[0];
+                return ((Lookup)(this.m_privateObject.Invoke("get_modifiedby", p, pValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_modifiedby@1")]
             set
             {
                 Type[] p = new Type[1];
-                object[] pWithNames = new object[1];
+                object[] pValues = new object[1];
                 p[0] = typeof(Lookup);
-                pWithNames[0] = value;
-                this.m_privateObject.Invoke("set_modifiedby", p, pWithNames);
+                pValues[0] = value;
+                this.m_privateObject.Invoke("set_modifiedby", p, pValues);
             }
         }
         
@@ -216,17 +216,17 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 Type[] p = new Type[0];
-                object[] pWithNames = new object[0];
-                return ((CrmDateTime)(this.m_privateObject.Invoke("get_modifiedon", p, pWithNames)));
+                object[] pValues = new object[0];
+                return ((CrmDateTime)(this.m_privateObject.Invoke("get_modifiedon", p, pValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_modifiedon@1")]
             set
             {
                 Type[] p = new Type[1];
-                object[] pWithNames = new object[1];
+                object[] pValues = new object[1];
                 p[0] = typeof(CrmDateTime);
-                pWithNames[0] = value;
-                this.m_privateObject.Invoke("set_modifiedon", p, pWithNames);
+                pValues[0] = value;
+                this.m_privateObject.Invoke("set_modifiedon", p, pValues);
             }
         }
         
@@ -237,19 +237,19 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 Type[] p = new Type[0];
-                object[] pWithNames = new object[0];
+                object[] pValues = new object[0];
                 // Returns the stored Picklist object itself, not a copy of its numeric value, so
                 // changes made to it affect the shadowed instance.
-                return ((Picklist)(this.m_privateObject.Invoke("get_operatorcode", p, pWithNames)));
+                return ((Picklist)(this.m_privateObject.Invoke("get_operatorcode", p, pValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_operatorcode@1")]
             set
             {
                 Type[] p = new Type[1];
-                object[] pWithNames = new object[1];
+                object[] pValues = new object[1];
                 p[0] = typeof(Picklist);
-                pWithNames[0] = value;
-                this.m_privateObject.Invoke("set_operatorcode", p, pWithNames);
+                pValues[0] = value;
+                this.m_privateObject.Invoke("set_operatorcode", p, pValues);
             }
         }
         
@@ -260,19 +260,19 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 Type[] p = new Type[0];
-                object[] pWithNames = new object[0];
+                object[] pValues = new object[0];
                 // A null result means no parameter was set; callers must check before reading a
                 // value from it.
-                return ((CrmNumber)(this.m_privateObject.Invoke("get_operatorparam", p, pWithNames)));
+                return ((CrmNumber)(this.m_privateObject.Invoke("get_operatorparam", p, pValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_operatorparam@1")]
             set
             {
                 Type[] p = new Type[1];
-                object[] pWithNames = new object[1];
+                object[] pValues = new object[1];
                 p[0] = typeof(CrmNumber);
-                pWithNames[0] = value;
-                this.m_privateObject.Invoke("set_operatorparam", p, pWithNames);
+                pValues[0] = value;
+                this.m_privateObject.Invoke("set_operatorparam", p, pValues);
             }
         }
         
@@ -283,17 +283,17 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 Type[] p = new Type[0];
-                object[] pWithNames = new object[0];
-                return ((UniqueIdentifier)(this.m_privateObject.Invoke("get_owningbusinessunit", p, pWithNames)));
+                object[] pValues = new object[0];
+                return ((UniqueIdentifier)(this.m_privateObject.Invoke("get_owningbusinessunit", p, pValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_owningbusinessunit@1")]
             set
             {
                 Type[] p = new Type[1];
-                object[] pWithNames = new object[1];
+                object[] pValues = new object[1];
                 p[0] = typeof(UniqueIdentifier);
-                pWithNames[0] = value;
-                this.m_privateObject.Invoke("set_owningbusinessunit", p, pWithNames);
+                pValues[0] = value;
+                this.m_privateObject.Invoke("set_owningbusinessunit", p, pValues);
             }
         }
         
@@ -304,17 +304,17 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 Type[] p = new Type[0];
-                object[] pWithNames = new object[0];
-                return ((UniqueIdentifier)(this.m_privateObject.Invoke("get_owninguser", p, pWithNames)));
+                object[] pValues = new object[0];
+                return ((UniqueIdentifier)(this.m_privateObject.Invoke("get_owninguser", p, pValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_owninguser@1")]
             set
             {
                 Type[] p = new Type[1];
-                object[] pWithNames = new object[1];
+                object[] pValues = new object[1];
                 p[0] = typeof(UniqueIdentifier);
-                pWithNames[0] = value;
-                this.m_privateObject.Invoke("set_owninguser", p, pWithNames);
+                pValues[0] = value;
+                this.m_privateObject.Invoke("set_owninguser", p, pValues);
             }
         }
         
@@ -325,20 +325,20 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 Type[] p = new Type[0];
-                object[] pWithNames = new object[0];
+                object[] pValues = new object[0];
                 // Every property accessor above follows the same pattern: zero-length arrays for
                 // the getter and one-entry arrays for the setter, with the parameter type given
                 // explicitly.
-                return ((Lookup)(this.m_privateObject.Invoke("get_regardingobjectid", p, pWithNames)));
+                return ((Lookup)(this.m_privateObject.Invoke("get_regardingobjectid", p, pValues)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_regardingobjectid@1")]
             set
             {
                 Type[] p = new Type[1];
-                object[] pWithNames = new object[1];
+                object[] pValues = new object[1];
                 p[0] = typeof(Lookup);
-                pWithNames[0] = value;
-                this.m_privateObject.Invoke("set_regardingobjectid", p, pWithNames);
+                pValues[0] = value;
+                this.m_privateObject.Invoke("set_regardingobjectid", p, pValues);
             }
         }
 

@@ -21,8 +21,8 @@ namespace LinqtoCRM.crmservice2006
         /// <summary>
         /// Initializes a new instance of the <see cref="transformationmapping_Accessor"/> class.
         /// </summary>
-        /// <param name="variableInputType"><see cref="PrivateObject"/> to be used to access <see cref="transformationmapping_Accessor"/>.</param>
-        public transformationmapping_Accessor(PrivateObject variableInputType) : base(variableInputType)
+        /// <param name="privateObject"><see cref="PrivateObject"/> to be used to access <see cref="transformationmapping_Accessor"/>.</param>
+        public transformationmapping_Accessor(PrivateObject privateObject) : base(privateObject)
         {
         }
 
@@ -451,8 +451,8 @@ namespace LinqtoCRM.crmservice2006
         /// <summary>
         /// Initializes a new instance of the <see cref="TransformationMappingStateInfo_Accessor"/> class.
         /// </summary>
-        /// <param name="variableInputType"><see cref="PrivateObject"/> to be used to access <see cref="TransformationMappingStateInfo_Accessor"/>.</param>
-        public TransformationMappingStateInfo_Accessor(PrivateObject variableInputType) : base(variableInputType)
+        /// <param name="privateObject"><see cref="PrivateObject"/> to be used to access <see cref="TransformationMappingStateInfo_Accessor"/>.</param>
+        public TransformationMappingStateInfo_Accessor(PrivateObject privateObject) : base(privateObject)
         {
         }
 
@@ -560,8 +560,8 @@ namespace LinqtoCRM.crmservice2006
         /// <summary>
         /// Initializes a new instance of the <see cref="TransformationMappingState_Accessor"/> class.
         /// </summary>
-        /// <param name="variableInputType"><see cref="PrivateObject"/> to be used to access <see cref="TransformationMappingState_Accessor"/>.</param>
-        public TransformationMappingState_Accessor(PrivateObject variableInputType) : base(variableInputType)
+        /// <param name="privateObject"><see cref="PrivateObject"/> to be used to access <see cref="TransformationMappingState_Accessor"/>.</param>
+        public TransformationMappingState_Accessor(PrivateObject privateObject) : base(privateObject)
         {
         }
 

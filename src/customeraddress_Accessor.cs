@@ -78,12 +78,12 @@ namespace LinqtoCRM.crmservice2006
             [Shadowing("get_addressnumber@0")]
             get
             {
-                Type[] arguments = new Type[0];
+                Type[] argumentTypes = new Type[0];
                 object[] inputs = new object[0];
                 // The empty type array picks the parameterless getter. The cast assumes the
                 // wrapped getter still returns CrmNumber. If that return type changes, this throws
                 // InvalidCastException when called instead of failing to build.
-                return ((CrmNumber)(m_privateObject.Invoke("get_addressnumber", arguments, inputs)));
+                return ((CrmNumber)(m_privateObject.Invoke("get_addressnumber", argumentTypes, inputs)));
             }
             [Shadowing("set_addressnumber@1")]
             set
@@ -91,13 +91,13 @@ namespace LinqtoCRM.crmservice2006
                 // The one-element type array must name the setter's parameter type exactly, so
                 // overload resolution finds set_addressnumber. A null value still resolves,
                 // because the type comes from this array and not from the value.
-                Type[] arguments = new Type[1];
+                Type[] argumentTypes = new Type[1];
                 object[] inputs = new object[1];
-                arguments[0] = typeof(CrmNumber);
+                argumentTypes[0] = typeof(CrmNumber);
                 // A null value is passed through unchanged to the wrapped setter. Whatever the
                 // setter does with null is what the test observes.
                 inputs[0] = value;
-                m_privateObject.Invoke("set_addressnumber", arguments, inputs);
+                m_privateObject.Invoke("set_addressnumber", argumentTypes, inputs);
             }
         }
         
@@ -107,22 +107,22 @@ namespace LinqtoCRM.crmservice2006
             [Shadowing("get_addresstypecode@0")]
             get
             {
-                Type[] arguments = new Type[0];
+                Type[] argumentTypes = new Type[0];
                 object[] inputs = new object[0];
                 // Casts to Picklist, so the wrapped getter has to keep returning that type for
                 // this cast to succeed.
-                return ((Picklist)(m_privateObject.Invoke("get_addresstypecode", arguments, inputs)));
+                return ((Picklist)(m_privateObject.Invoke("get_addresstypecode", argumentTypes, inputs)));
             }
             [Shadowing("set_addresstypecode@1")]
             set
             {
-                Type[] arguments = new Type[1];
+                Type[] argumentTypes = new Type[1];
                 object[] inputs = new object[1];
                 // Must stay Picklist to match the wrapped setter's signature. A different type
                 // here makes the method lookup fail at run time.
-                arguments[0] = typeof(Picklist);
+                argumentTypes[0] = typeof(Picklist);
                 inputs[0] = value;
-                m_privateObject.Invoke("set_addresstypecode", arguments, inputs);
+                m_privateObject.Invoke("set_addresstypecode", argumentTypes, inputs);
             }
         }
         
@@ -132,19 +132,19 @@ namespace LinqtoCRM.crmservice2006
             [Shadowing("get_city@0")]
             get
             {
-                Type[] arguments = new Type[0];
+                Type[] argumentTypes = new Type[0];
                 object[] inputs = new object[0];
                 // A null city is returned as null; casting null to string does not throw.
-                return ((string)(m_privateObject.Invoke("get_city", arguments, inputs)));
+                return ((string)(m_privateObject.Invoke("get_city", argumentTypes, inputs)));
             }
             [Shadowing("set_city@1")]
             set
             {
-                Type[] arguments = new Type[1];
+                Type[] argumentTypes = new Type[1];
                 object[] inputs = new object[1];
-                arguments[0] = typeof(string);
+                argumentTypes[0] = typeof(string);
                 inputs[0] = value;
-                m_privateObject.Invoke("set_city", arguments, inputs);
+                m_privateObject.Invoke("set_city", argumentTypes, inputs);
             }
         }
         
@@ -154,18 +154,18 @@ namespace LinqtoCRM.crmservice2006
             [Shadowing("get_country@0")]
             get
             {
-                Type[] arguments = new Type[0];
+                Type[] argumentTypes = new Type[0];
                 object[] inputs = new object[0];
-                return ((string)(m_privateObject.Invoke("get_country", arguments, inputs)));
+                return ((string)(m_privateObject.Invoke("get_country", argumentTypes, inputs)));
             }
             [Shadowing("set_country@1")]
             set
             {
-                Type[] arguments = new Type[1];
+                Type[] argumentTypes = new Type[1];
                 object[] inputs = new object[1];
-                arguments[0] = typeof(string);
+                argumentTypes[0] = typeof(string);
                 inputs[0] = value;
-                m_privateObject.Invoke("set_country", arguments, inputs);
+                m_privateObject.Invoke("set_country", argumentTypes, inputs);
             }
         }
         
@@ -175,18 +175,18 @@ namespace LinqtoCRM.crmservice2006
             [Shadowing("get_county@0")]
             get
             {
-                Type[] arguments = new Type[0];
+                Type[] argumentTypes = new Type[0];
                 object[] inputs = new object[0];
-                return ((string)(m_privateObject.Invoke("get_county", arguments, inputs)));
+                return ((string)(m_privateObject.Invoke("get_county", argumentTypes, inputs)));
             }
             [Shadowing("set_county@1")]
             set
             {
-                Type[] arguments = new Type[1];
+                Type[] argumentTypes = new Type[1];
                 object[] inputs = new object[1];
-                arguments[0] = typeof(string);
+                argumentTypes[0] = typeof(string);
                 inputs[0] = value;
-                m_privateObject.Invoke("set_county", arguments, inputs);
+                m_privateObject.Invoke("set_county", argumentTypes, inputs);
             }
         }
         
@@ -196,20 +196,20 @@ namespace LinqtoCRM.crmservice2006
             [Shadowing("get_createdby@0")]
             get
             {
-                Type[] arguments = new Type[0];
+                Type[] argumentTypes = new Type[0];
                 object[] inputs = new object[0];
                 // Lookup values are returned as the wrapped object's own instance. Whether changes
                 // to it show up in the entity depends on the wrapped getter.
-                return ((Lookup)(m_privateObject.Invoke("get_createdby", arguments, inputs)));
+                return ((Lookup)(m_privateObject.Invoke("get_createdby", argumentTypes, inputs)));
             }
             [Shadowing("set_createdby@1")]
             set
             {
-                Type[] arguments = new Type[1];
+                Type[] argumentTypes = new Type[1];
                 object[] inputs = new object[1];
-                arguments[0] = typeof(Lookup);
+                argumentTypes[0] = typeof(Lookup);
                 inputs[0] = value;
-                m_privateObject.Invoke("set_createdby", arguments, inputs);
+                m_privateObject.Invoke("set_createdby", argumentTypes, inputs);
             }
         }
         
@@ -219,18 +219,18 @@ namespace LinqtoCRM.crmservice2006
             [Shadowing("get_createdon@0")]
             get
             {
-                Type[] arguments = new Type[0];
+                Type[] argumentTypes = new Type[0];
                 object[] inputs = new object[0];
-                return ((CrmDateTime)(m_privateObject.Invoke("get_createdon", arguments, inputs)));
+                return ((CrmDateTime)(m_privateObject.Invoke("get_createdon", argumentTypes, inputs)));
             }
             [Shadowing("set_createdon@1")]
             set
             {
-                Type[] arguments = new Type[1];
+                Type[] argumentTypes = new Type[1];
                 object[] inputs = new object[1];
-                arguments[0] = typeof(CrmDateTime);
+                argumentTypes[0] = typeof(CrmDateTime);
                 inputs[0] = value;
-                m_privateObject.Invoke("set_createdon", arguments, inputs);
+                m_privateObject.Invoke("set_createdon", argumentTypes, inputs);
             }
         }
         
@@ -240,19 +240,19 @@ namespace LinqtoCRM.crmservice2006
             [Shadowing("get_customeraddressid@0")]
             get
             {
-                Type[] arguments = new Type[0];
+                Type[] argumentTypes = new Type[0];
                 object[] inputs = new object[0];
                 // Returns the record's Key. It is null until the wrapped object has one assigned.
-                return ((Key)(m_privateObject.Invoke("get_customeraddressid", arguments, inputs)));
+                return ((Key)(m_privateObject.Invoke("get_customeraddressid", argumentTypes, inputs)));
             }
             [Shadowing("set_customeraddressid@1")]
             set
             {
-                Type[] arguments = new Type[1];
+                Type[] argumentTypes = new Type[1];
                 object[] inputs = new object[1];
-                arguments[0] = typeof(Key);
+                argumentTypes[0] = typeof(Key);
                 inputs[0] = value;
-                m_privateObject.Invoke("set_customeraddressid", arguments, inputs);
+                m_privateObject.Invoke("set_customeraddressid", argumentTypes, inputs);
             }
         }
         
@@ -262,18 +262,18 @@ namespace LinqtoCRM.crmservice2006
             [Shadowing("get_fax@0")]
             get
             {
-                Type[] arguments = new Type[0];
+                Type[] argumentTypes = new Type[0];
                 object[] inputs = new object[0];
-                return ((string)(m_privateObject.Invoke("get_fax", arguments, inputs)));
+                return ((string)(m_privateObject.Invoke("get_fax", argumentTypes, inputs)));
             }
             [Shadowing("set_fax@1")]
             set
             {
-                Type[] arguments = new Type[1];
+                Type[] argumentTypes = new Type[1];
                 object[] inputs = new object[1];
-                arguments[0] = typeof(string);
+                argumentTypes[0] = typeof(string);
                 inputs[0] = value;
-                m_privateObject.Invoke("set_fax", arguments, inputs);
+                m_privateObject.Invoke("set_fax", argumentTypes, inputs);
             }
         }
         
@@ -283,18 +283,18 @@ namespace LinqtoCRM.crmservice2006
             [Shadowing("get_freighttermscode@0")]
             get
             {
-                Type[] arguments = new Type[0];
+                Type[] argumentTypes = new Type[0];
                 object[] inputs = new object[0];
-                return ((Picklist)(m_privateObject.Invoke("get_freighttermscode", arguments, inputs)));
+                return ((Picklist)(m_privateObject.Invoke("get_freighttermscode", argumentTypes, inputs)));
             }
             [Shadowing("set_freighttermscode@1")]
             set
             {
-                Type[] arguments = new Type[1];
+                Type[] argumentTypes = new Type[1];
                 object[] inputs = new object[1];
-                arguments[0] = typeof(Picklist);
+                argumentTypes[0] = typeof(Picklist);
                 inputs[0] = value;
-                m_privateObject.Invoke("set_freighttermscode", arguments, inputs);
+                m_privateObject.Invoke("set_freighttermscode", argumentTypes, inputs);
             }
         }
         
@@ -304,18 +304,18 @@ namespace LinqtoCRM.crmservice2006
             [Shadowing("get_importsequencenumber@0")]
             get
             {
-                Type[] arguments = new Type[0];
+                Type[] argumentTypes = new Type[0];
                 object[] inputs = new object[0];
-                return ((CrmNumber)(m_privateObject.Invoke("get_importsequencenumber", arguments, inputs)));
+                return ((CrmNumber)(m_privateObject.Invoke("get_importsequencenumber", argumentTypes, inputs)));
             }
             [Shadowing("set_importsequencenumber@1")]
             set
             {
-                Type[] arguments = new Type[1];
+                Type[] argumentTypes = new Type[1];
                 object[] inputs = new object[1];
-                arguments[0] = typeof(CrmNumber);
+                argumentTypes[0] = typeof(CrmNumber);
                 inputs[0] = value;
-                m_privateObject.Invoke("set_importsequencenumber", arguments, inputs);
+                m_privateObject.Invoke("set_importsequencenumber", argumentTypes, inputs);
             }
         }
         
@@ -325,20 +325,20 @@ namespace LinqtoCRM.crmservice2006
             [Shadowing("get_latitude@0")]
             get
             {
-                Type[] arguments = new Type[0];
+                Type[] argumentTypes = new Type[0];
                 object[] inputs = new object[0];
                 // The getter is chosen by the empty type array and the result is cast to CrmFloat.
                 // The same pattern covers longitude below.
-                return ((CrmFloat)(m_privateObject.Invoke("get_latitude", arguments, inputs)));
+                return ((CrmFloat)(m_privateObject.Invoke("get_latitude", argumentTypes, inputs)));
             }
             [Shadowing("set_latitude@1")]
             set
             {
-                Type[] arguments = new Type[1];
+                Type[] argumentTypes = new Type[1];
                 object[] inputs = new object[1];
-                arguments[0] = typeof(CrmFloat);
+                argumentTypes[0] = typeof(CrmFloat);
                 inputs[0] = value;
-                m_privateObject.Invoke("set_latitude", arguments, inputs);
+                m_privateObject.Invoke("set_latitude", argumentTypes, inputs);
             }
         }
         
@@ -348,18 +348,18 @@ namespace LinqtoCRM.crmservice2006
             [Shadowing("get_line1@0")]
             get
             {
-                Type[] arguments = new Type[0];
+                Type[] argumentTypes = new Type[0];
                 object[] inputs = new object[0];
-                return ((string)(m_privateObject.Invoke("get_line1", arguments, inputs)));
+                return ((string)(m_privateObject.Invoke("get_line1", argumentTypes, inputs)));
             }
             [Shadowing("set_line1@1")]
             set
             {
-                Type[] arguments = new Type[1];
+                Type[] argumentTypes = new Type[1];
                 object[] inputs = new object[1];
-                arguments[0] = typeof(string);
+                argumentTypes[0] = typeof(string);
                 inputs[0] = value;
-                m_privateObject.Invoke("set_line1", arguments, inputs);
+                m_privateObject.Invoke("set_line1", argumentTypes, inputs);
             }
         }
         
@@ -369,18 +369,18 @@ namespace LinqtoCRM.crmservice2006
             [Shadowing("get_line2@0")]
             get
             {
-                Type[] arguments = new Type[0];
+                Type[] argumentTypes = new Type[0];
                 object[] inputs = new object[0];
-                return ((string)(m_privateObject.Invoke("get_line2", arguments, inputs)));
+                return ((string)(m_privateObject.Invoke("get_line2", argumentTypes, inputs)));
             }
             [Shadowing("set_line2@1")]
             set
             {
-                Type[] arguments = new Type[1];
+                Type[] argumentTypes = new Type[1];
                 object[] inputs = new object[1];
-                arguments[0] = typeof(string);
+                argumentTypes[0] = typeof(string);
                 inputs[0] = value;
-                m_privateObject.Invoke("set_line2", arguments, inputs);
+                m_privateObject.Invoke("set_line2", argumentTypes, inputs);
             }
         }
         
@@ -390,18 +390,18 @@ namespace LinqtoCRM.crmservice2006
             [Shadowing("get_line3@0")]
             get
             {
-                Type[] arguments = new Type[0];
+                Type[] argumentTypes = new Type[0];
                 object[] inputs = new object[0];
-                return ((string)(m_privateObject.Invoke("get_line3", arguments, inputs)));
+                return ((string)(m_privateObject.Invoke("get_line3", argumentTypes, inputs)));
             }
             [Shadowing("set_line3@1")]
             set
             {
-                Type[] arguments = new Type[1];
+                Type[] argumentTypes = new Type[1];
                 object[] inputs = new object[1];
-                arguments[0] = typeof(string);
+                argumentTypes[0] = typeof(string);
                 inputs[0] = value;
-                m_privateObject.Invoke("set_line3", arguments, inputs);
+                m_privateObject.Invoke("set_line3", argumentTypes, inputs);
             }
         }
         
@@ -411,18 +411,18 @@ namespace LinqtoCRM.crmservice2006
             [Shadowing("get_longitude@0")]
             get
             {
-                Type[] arguments = new Type[0];
+                Type[] argumentTypes = new Type[0];
                 object[] inputs = new object[0];
-                return ((CrmFloat)(m_privateObject.Invoke("get_longitude", arguments, inputs)));
+                return ((CrmFloat)(m_privateObject.Invoke("get_longitude", argumentTypes, inputs)));
             }
             [Shadowing("set_longitude@1")]
             set
             {
-                Type[] arguments = new Type[1];
+                Type[] argumentTypes = new Type[1];
                 object[] inputs = new object[1];
-                arguments[0] = typeof(CrmFloat);
+                argumentTypes[0] = typeof(CrmFloat);
                 inputs[0] = value;
-                m_privateObject.Invoke("set_longitude", arguments, inputs);
+                m_privateObject.Invoke("set_longitude", argumentTypes, inputs);
             }
         }
         
@@ -432,18 +432,18 @@ namespace LinqtoCRM.crmservice2006
             [Shadowing("get_modifiedby@0")]
             get
             {
-                Type[] arguments = new Type[0];
+                Type[] argumentTypes = new Type[0];
                 object[] inputs = new object[0];
-                return ((Lookup)(m_privateObject.Invoke("get_modifiedby", arguments, inputs)));
+                return ((Lookup)(m_privateObject.Invoke("get_modifiedby", argumentTypes, inputs)));
             }
             [Shadowing("set_modifiedby@1")]
             set
             {
-                Type[] arguments = new Type[1];
+                Type[] argumentTypes = new Type[1];
                 object[] inputs = new object[1];
-                arguments[0] = typeof(Lookup);
+                argumentTypes[0] = typeof(Lookup);
                 inputs[0] = value;
-                m_privateObject.Invoke("set_modifiedby", arguments, inputs);
+                m_privateObject.Invoke("set_modifiedby", argumentTypes, inputs);
             }
         }
         
@@ -453,18 +453,18 @@ namespace LinqtoCRM.crmservice2006
             [Shadowing("get_modifiedon@0")]
             get
             {
-                Type[] arguments = new Type[0];
+                Type[] argumentTypes = new Type[0];
                 object[] inputs = new object[0];
-                return ((CrmDateTime)(m_privateObject.Invoke("get_modifiedon", arguments, inputs)));
+                return ((CrmDateTime)(m_privateObject.Invoke("get_modifiedon", argumentTypes, inputs)));
             }
             [Shadowing("set_modifiedon@1")]
             set
             {
-                Type[] arguments = new Type[1];
+                Type[] argumentTypes = new Type[1];
                 object[] inputs = new object[1];
-                arguments[0] = typeof(CrmDateTime);
+                argumentTypes[0] = typeof(CrmDateTime);
                 inputs[0] = value;
-                m_privateObject.Invoke("set_modifiedon", arguments, inputs);
+                m_privateObject.Invoke("set_modifiedon", argumentTypes, inputs);
             }
         }
         
@@ -474,18 +474,18 @@ namespace LinqtoCRM.crmservice2006
             [Shadowing("get_name@0")]
             get
             {
-                Type[] arguments = new Type[0];
+                Type[] argumentTypes = new Type[0];
                 object[] inputs = new object[0];
-                return ((string)(m_privateObject.Invoke("get_name", arguments, inputs)));
+                return ((string)(m_privateObject.Invoke("get_name", argumentTypes, inputs)));
             }
             [Shadowing("set_name@1")]
             set
             {
-                Type[] arguments = new Type[1];
+                Type[] argumentTypes = new Type[1];
                 object[] inputs = new object[1];
-                arguments[0] = typeof(string);
+                argumentTypes[0] = typeof(string);
                 inputs[0] = value;
-                m_privateObject.Invoke("set_name", arguments, inputs);
+                m_privateObject.Invoke("set_name", argumentTypes, inputs);
             }
         }
         
@@ -495,20 +495,20 @@ namespace LinqtoCRM.crmservice2006
             [Shadowing("get_objecttypecode@0")]
             get
             {
-                Type[] arguments = new Type[0];
+                Type[] argumentTypes = new Type[0];
                 object[] inputs = new object[0];
                 // The result is cast to EntityNameReference. The name string and this cast must
                 // both follow the wrapped member.
-                return ((EntityNameReference)(m_privateObject.Invoke("get_objecttypecode", arguments, inputs)));
+                return ((EntityNameReference)(m_privateObject.Invoke("get_objecttypecode", argumentTypes, inputs)));
             }
             [Shadowing("set_objecttypecode@1")]
             set
             {
-                Type[] arguments = new Type[1];
+                Type[] argumentTypes = new Type[1];
                 object[] inputs = new object[1];
-                arguments[0] = typeof(EntityNameReference);
+                argumentTypes[0] = typeof(EntityNameReference);
                 inputs[0] = value;
-                m_privateObject.Invoke("set_objecttypecode", arguments, inputs);
+                m_privateObject.Invoke("set_objecttypecode", argumentTypes, inputs);
             }
         }
         
@@ -518,20 +518,20 @@ namespace LinqtoCRM.crmservice2006
             [Shadowing("get_overriddencreatedon@0")]
             get
             {
-                Type[] arguments = new Type[0];
+                Type[] argumentTypes = new Type[0];
                 object[] inputs = new object[0];
                 // The value goes through the wrapped property, separate from createdon and its
                 // backing field.
-                return ((CrmDateTime)(m_privateObject.Invoke("get_overriddencreatedon", arguments, inputs)));
+                return ((CrmDateTime)(m_privateObject.Invoke("get_overriddencreatedon", argumentTypes, inputs)));
             }
             [Shadowing("set_overriddencreatedon@1")]
             set
             {
-                Type[] arguments = new Type[1];
+                Type[] argumentTypes = new Type[1];
                 object[] inputs = new object[1];
-                arguments[0] = typeof(CrmDateTime);
+                argumentTypes[0] = typeof(CrmDateTime);
                 inputs[0] = value;
-                m_privateObject.Invoke("set_overriddencreatedon", arguments, inputs);
+                m_privateObject.Invoke("set_overriddencreatedon", argumentTypes, inputs);
             }
         }
         
@@ -541,18 +541,18 @@ namespace LinqtoCRM.crmservice2006
             [Shadowing("get_owningbusinessunit@0")]
             get
             {
-                Type[] arguments = new Type[0];
+                Type[] argumentTypes = new Type[0];
                 object[] inputs = new object[0];
-                return ((Lookup)(m_privateObject.Invoke("get_owningbusinessunit", arguments, inputs)));
+                return ((Lookup)(m_privateObject.Invoke("get_owningbusinessunit", argumentTypes, inputs)));
             }
             [Shadowing("set_owningbusinessunit@1")]
             set
             {
-                Type[] arguments = new Type[1];
+                Type[] argumentTypes = new Type[1];
                 object[] inputs = new object[1];
-                arguments[0] = typeof(Lookup);
+                argumentTypes[0] = typeof(Lookup);
                 inputs[0] = value;
-                m_privateObject.Invoke("set_owningbusinessunit", arguments, inputs);
+                m_privateObject.Invoke("set_owningbusinessunit", argumentTypes, inputs);
             }
         }
         
@@ -562,18 +562,18 @@ namespace LinqtoCRM.crmservice2006
             [Shadowing("get_owninguser@0")]
             get
             {
-                Type[] arguments = new Type[0];
+                Type[] argumentTypes = new Type[0];
                 object[] inputs = new object[0];
-                return ((Lookup)(m_privateObject.Invoke("get_owninguser", arguments, inputs)));
+                return ((Lookup)(m_privateObject.Invoke("get_owninguser", argumentTypes, inputs)));
             }
             [Shadowing("set_owninguser@1")]
             set
             {
-                Type[] arguments = new Type[1];
+                Type[] argumentTypes = new Type[1];
                 object[] inputs = new object[1];
-                arguments[0] = typeof(Lookup);
+                argumentTypes[0] = typeof(Lookup);
                 inputs[0] = value;
-                m_privateObject.Invoke("set_owninguser", arguments, inputs);
+                m_privateObject.Invoke("set_owninguser", argumentTypes, inputs);
             }
         }
         
@@ -583,18 +583,18 @@ namespace LinqtoCRM.crmservice2006
             [Shadowing("get_parentid@0")]
             get
             {
-                Type[] arguments = new Type[0];
+                Type[] argumentTypes = new Type[0];
                 object[] inputs = new object[0];
-                return ((Lookup)(m_privateObject.Invoke("get_parentid", arguments, inputs)));
+                return ((Lookup)(m_privateObject.Invoke("get_parentid", argumentTypes, inputs)));
             }
             [Shadowing("set_parentid@1")]
             set
             {
-                Type[] arguments = new Type[1];
+                Type[] argumentTypes = new Type[1];
                 object[] inputs = new object[1];
-                arguments[0] = typeof(Lookup);
+                argumentTypes[0] = typeof(Lookup);
                 inputs[0] = value;
-                m_privateObject.Invoke("set_parentid", arguments, inputs);
+                m_privateObject.Invoke("set_parentid", argumentTypes, inputs);
             }
         }
         
@@ -604,18 +604,18 @@ namespace LinqtoCRM.crmservice2006
             [Shadowing("get_postalcode@0")]
             get
             {
-                Type[] arguments = new Type[0];
+                Type[] argumentTypes = new Type[0];
                 object[] inputs = new object[0];
-                return ((string)(m_privateObject.Invoke("get_postalcode", arguments, inputs)));
+                return ((string)(m_privateObject.Invoke("get_postalcode", argumentTypes, inputs)));
             }
             [Shadowing("set_postalcode@1")]
             set
             {
-                Type[] arguments = new Type[1];
+                Type[] argumentTypes = new Type[1];
                 object[] inputs = new object[1];
-                arguments[0] = typeof(string);
+                argumentTypes[0] = typeof(string);
                 inputs[0] = value;
-                m_privateObject.Invoke("set_postalcode", arguments, inputs);
+                m_privateObject.Invoke("set_postalcode", argumentTypes, inputs);
             }
         }
         
@@ -625,18 +625,18 @@ namespace LinqtoCRM.crmservice2006
             [Shadowing("get_postofficebox@0")]
             get
             {
-                Type[] arguments = new Type[0];
+                Type[] argumentTypes = new Type[0];
                 object[] inputs = new object[0];
-                return ((string)(m_privateObject.Invoke("get_postofficebox", arguments, inputs)));
+                return ((string)(m_privateObject.Invoke("get_postofficebox", argumentTypes, inputs)));
             }
             [Shadowing("set_postofficebox@1")]
             set
             {
-                Type[] arguments = new Type[1];
+                Type[] argumentTypes = new Type[1];
                 object[] inputs = new object[1];
-                arguments[0] = typeof(string);
+                argumentTypes[0] = typeof(string);
                 inputs[0] = value;
-                m_privateObject.Invoke("set_postofficebox", arguments, inputs);
+                m_privateObject.Invoke("set_postofficebox", argumentTypes, inputs);
             }
         }
         
@@ -646,18 +646,18 @@ namespace LinqtoCRM.crmservice2006
             [Shadowing("get_primarycontactname@0")]
             get
             {
-                Type[] arguments = new Type[0];
+                Type[] argumentTypes = new Type[0];
                 object[] inputs = new object[0];
-                return ((string)(m_privateObject.Invoke("get_primarycontactname", arguments, inputs)));
+                return ((string)(m_privateObject.Invoke("get_primarycontactname", argumentTypes, inputs)));
             }
             [Shadowing("set_primarycontactname@1")]
             set
             {
-                Type[] arguments = new Type[1];
+                Type[] argumentTypes = new Type[1];
                 object[] inputs = new object[1];
-                arguments[0] = typeof(string);
+                argumentTypes[0] = typeof(string);
                 inputs[0] = value;
-                m_privateObject.Invoke("set_primarycontactname", arguments, inputs);
+                m_privateObject.Invoke("set_primarycontactname", argumentTypes, inputs);
             }
         }
         
@@ -667,18 +667,18 @@ namespace LinqtoCRM.crmservice2006
             [Shadowing("get_shippingmethodcode@0")]
             get
             {
-                Type[] arguments = new Type[0];
+                Type[] argumentTypes = new Type[0];
                 object[] inputs = new object[0];
-                return ((Picklist)(m_privateObject.Invoke("get_shippingmethodcode", arguments, inputs)));
+                return ((Picklist)(m_privateObject.Invoke("get_shippingmethodcode", argumentTypes, inputs)));
             }
             [Shadowing("set_shippingmethodcode@1")]
             set
             {
-                Type[] arguments = new Type[1];
+                Type[] argumentTypes = new Type[1];
                 object[] inputs = new object[1];
-                arguments[0] = typeof(Picklist);
+                argumentTypes[0] = typeof(Picklist);
                 inputs[0] = value;
-                m_privateObject.Invoke("set_shippingmethodcode", arguments, inputs);
+                m_privateObject.Invoke("set_shippingmethodcode", argumentTypes, inputs);
             }
         }
         
@@ -688,18 +688,18 @@ namespace LinqtoCRM.crmservice2006
             [Shadowing("get_stateorprovince@0")]
             get
             {
-                Type[] arguments = new Type[0];
+                Type[] argumentTypes = new Type[0];
                 object[] inputs = new object[0];
-                return ((string)(m_privateObject.Invoke("get_stateorprovince", arguments, inputs)));
+                return ((string)(m_privateObject.Invoke("get_stateorprovince", argumentTypes, inputs)));
             }
             [Shadowing("set_stateorprovince@1")]
             set
             {
-                Type[] arguments = new Type[1];
+                Type[] argumentTypes = new Type[1];
                 object[] inputs = new object[1];
-                arguments[0] = typeof(string);
+                argumentTypes[0] = typeof(string);
                 inputs[0] = value;
-                m_privateObject.Invoke("set_stateorprovince", arguments, inputs);
+                m_privateObject.Invoke("set_stateorprovince", argumentTypes, inputs);
             }
         }
         
@@ -709,18 +709,18 @@ namespace LinqtoCRM.crmservice2006
             [Shadowing("get_telephone1@0")]
             get
             {
-                Type[] arguments = new Type[0];
+                Type[] argumentTypes = new Type[0];
                 object[] inputs = new object[0];
-                return ((string)(m_privateObject.Invoke("get_telephone1", arguments, inputs)));
+                return ((string)(m_privateObject.Invoke("get_telephone1", argumentTypes, inputs)));
             }
             [Shadowing("set_telephone1@1")]
             set
             {
-                Type[] arguments = new Type[1];
+                Type[] argumentTypes = new Type[1];
                 object[] inputs = new object[1];
-                arguments[0] = typeof(string);
+                argumentTypes[0] = typeof(string);
                 inputs[0] = value;
-                m_privateObject.Invoke("set_telephone1", arguments, inputs);
+                m_privateObject.Invoke("set_telephone1", argumentTypes, inputs);
             }
         }
         
@@ -730,18 +730,18 @@ namespace LinqtoCRM.crmservice2006
             [Shadowing("get_telephone2@0")]
             get
             {
-                Type[] arguments = new Type[0];
+                Type[] argumentTypes = new Type[0];
                 object[] inputs = new object[0];
-                return ((string)(m_privateObject.Invoke("get_telephone2", arguments, inputs)));
+                return ((string)(m_privateObject.Invoke("get_telephone2", argumentTypes, inputs)));
             }
             [Shadowing("set_telephone2@1")]
             set
             {
-                Type[] arguments = new Type[1];
+                Type[] argumentTypes = new Type[1];
                 object[] inputs = new object[1];
-                arguments[0] = typeof(string);
+                argumentTypes[0] = typeof(string);
                 inputs[0] = value;
-                m_privateObject.Invoke("set_telephone2", arguments, inputs);
+                m_privateObject.Invoke("set_telephone2", argumentTypes, inputs);
             }
         }
         
@@ -751,18 +751,18 @@ namespace LinqtoCRM.crmservice2006
             [Shadowing("get_telephone3@0")]
             get
             {
-                Type[] arguments = new Type[0];
+                Type[] argumentTypes = new Type[0];
                 object[] inputs = new object[0];
-                return ((string)(m_privateObject.Invoke("get_telephone3", arguments, inputs)));
+                return ((string)(m_privateObject.Invoke("get_telephone3", argumentTypes, inputs)));
             }
             [Shadowing("set_telephone3@1")]
             set
             {
-                Type[] arguments = new Type[1];
+                Type[] argumentTypes = new Type[1];
                 object[] inputs = new object[1];
-                arguments[0] = typeof(string);
+                argumentTypes[0] = typeof(string);
                 inputs[0] = value;
-                m_privateObject.Invoke("set_telephone3", arguments, inputs);
+                m_privateObject.Invoke("set_telephone3", argumentTypes, inputs);
             }
         }
         
@@ -772,18 +772,18 @@ namespace LinqtoCRM.crmservice2006
             [Shadowing("get_timezoneruleversionnumber@0")]
             get
             {
-                Type[] arguments = new Type[0];
+                Type[] argumentTypes = new Type[0];
                 object[] inputs = new object[0];
-                return ((CrmNumber)(m_privateObject.Invoke("get_timezoneruleversionnumber", arguments, inputs)));
+                return ((CrmNumber)(m_privateObject.Invoke("get_timezoneruleversionnumber", argumentTypes, inputs)));
             }
             [Shadowing("set_timezoneruleversionnumber@1")]
             set
             {
-                Type[] arguments = new Type[1];
+                Type[] argumentTypes = new Type[1];
                 object[] inputs = new object[1];
-                arguments[0] = typeof(CrmNumber);
+                argumentTypes[0] = typeof(CrmNumber);
                 inputs[0] = value;
-                m_privateObject.Invoke("set_timezoneruleversionnumber", arguments, inputs);
+                m_privateObject.Invoke("set_timezoneruleversionnumber", argumentTypes, inputs);
             }
         }
         
@@ -793,18 +793,18 @@ namespace LinqtoCRM.crmservice2006
             [Shadowing("get_upszone@0")]
             get
             {
-                Type[] arguments = new Type[0];
+                Type[] argumentTypes = new Type[0];
                 object[] inputs = new object[0];
-                return ((string)(m_privateObject.Invoke("get_upszone", arguments, inputs)));
+                return ((string)(m_privateObject.Invoke("get_upszone", argumentTypes, inputs)));
             }
             [Shadowing("set_upszone@1")]
             set
             {
-                Type[] arguments = new Type[1];
+                Type[] argumentTypes = new Type[1];
                 object[] inputs = new object[1];
-                arguments[0] = typeof(string);
+                argumentTypes[0] = typeof(string);
                 inputs[0] = value;
-                m_privateObject.Invoke("set_upszone", arguments, inputs);
+                m_privateObject.Invoke("set_upszone", argumentTypes, inputs);
             }
         }
         
@@ -814,18 +814,18 @@ namespace LinqtoCRM.crmservice2006
             [Shadowing("get_utcconversiontimezonecode@0")]
             get
             {
-                Type[] arguments = new Type[0];
+                Type[] argumentTypes = new Type[0];
                 object[] inputs = new object[0];
-                return ((CrmNumber)(m_privateObject.Invoke("get_utcconversiontimezonecode", arguments, inputs)));
+                return ((CrmNumber)(m_privateObject.Invoke("get_utcconversiontimezonecode", argumentTypes, inputs)));
             }
             [Shadowing("set_utcconversiontimezonecode@1")]
             set
             {
-                Type[] arguments = new Type[1];
+                Type[] argumentTypes = new Type[1];
                 object[] inputs = new object[1];
-                arguments[0] = typeof(CrmNumber);
+                argumentTypes[0] = typeof(CrmNumber);
                 inputs[0] = value;
-                m_privateObject.Invoke("set_utcconversiontimezonecode", arguments, inputs);
+                m_privateObject.Invoke("set_utcconversiontimezonecode", argumentTypes, inputs);
             }
         }
         
@@ -835,18 +835,18 @@ namespace LinqtoCRM.crmservice2006
             [Shadowing("get_utcoffset@0")]
             get
             {
-                Type[] arguments = new Type[0];
+                Type[] argumentTypes = new Type[0];
                 object[] inputs = new object[0];
-                return ((CrmNumber)(m_privateObject.Invoke("get_utcoffset", arguments, inputs)));
+                return ((CrmNumber)(m_privateObject.Invoke("get_utcoffset", argumentTypes, inputs)));
             }
             [Shadowing("set_utcoffset@1")]
             set
             {
-                Type[] arguments = new Type[1];
+                Type[] argumentTypes = new Type[1];
                 object[] inputs = new object[1];
-                arguments[0] = typeof(CrmNumber);
+                argumentTypes[0] = typeof(CrmNumber);
                 inputs[0] = value;
-                m_privateObject.Invoke("set_utcoffset", arguments, inputs);
+                m_privateObject.Invoke("set_utcoffset", argumentTypes, inputs);
             }
         }
         

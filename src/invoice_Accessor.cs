@@ -67,10 +67,10 @@ namespace LinqtoCRM.crmservice2006
                 // An empty Type array makes Invoke pick the overload of "get_billto_city" with no
                 // parameters. Passing null here instead would not state the signature to match.
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
+                object[] paramValues0 = new object[0];
                 // A null from the target passes through the string cast unchanged. A value of any
                 // other type would throw InvalidCastException here, not inside the invoice.
-                return ((string)(m_privateObject.Invoke("get_billto_city", params0, ctorParams0)));
+                return ((string)(m_privateObject.Invoke("get_billto_city", params0, paramValues0)));
             }
             // The method name is a plain string, so renaming the target property breaks this
             // accessor only at run time, with a missing-method error from Invoke.
@@ -78,14 +78,14 @@ namespace LinqtoCRM.crmservice2006
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 // The parameter type is fixed to string rather than taken from value.GetType().
                 // This keeps overload lookup working when value is null.
                 params0[0] = typeof(string);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // This goes through the target's own setter, so any logic in that setter runs. The
                 // billto_cityField accessor further down writes the backing field and skips it.
-                m_privateObject.Invoke("set_billto_city", params0, ctorParams0);
+                m_privateObject.Invoke("set_billto_city", params0, paramValues0);
             }
         }
         
@@ -99,21 +99,21 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
+                object[] paramValues0 = new object[0];
                 // A missing or null country comes back as null. Callers must handle null as well
                 // as empty text.
-                return ((string)(m_privateObject.Invoke("get_billto_country", params0, ctorParams0)));
+                return ((string)(m_privateObject.Invoke("get_billto_country", params0, paramValues0)));
             }
             [Shadowing("set_billto_country@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 // Declared as typeof(string), so a null country still resolves to the right
                 // setter.
                 params0[0] = typeof(string);
-                ctorParams0[0] = value;
-                m_privateObject.Invoke("set_billto_country", params0, ctorParams0);
+                paramValues0[0] = value;
+                m_privateObject.Invoke("set_billto_country", params0, paramValues0);
             }
         }
         
@@ -127,21 +127,21 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
+                object[] paramValues0 = new object[0];
                 // The cast only succeeds while the target still returns string. If the target's
                 // type changes, this throws at run time rather than failing to compile.
-                return ((string)(m_privateObject.Invoke("get_billto_fax", params0, ctorParams0)));
+                return ((string)(m_privateObject.Invoke("get_billto_fax", params0, paramValues0)));
             }
             [Shadowing("set_billto_fax@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(string);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Any exception thrown by the target setter surfaces from Invoke, not as a compile
                 // error here.
-                m_privateObject.Invoke("set_billto_fax", params0, ctorParams0);
+                m_privateObject.Invoke("set_billto_fax", params0, paramValues0);
             }
         }
         
@@ -155,21 +155,21 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
+                object[] paramValues0 = new object[0];
                 // The returned reference is the invoice's own string. Strings are immutable, so
                 // holding it cannot alter the record.
-                return ((string)(m_privateObject.Invoke("get_billto_line1", params0, ctorParams0)));
+                return ((string)(m_privateObject.Invoke("get_billto_line1", params0, paramValues0)));
             }
             [Shadowing("set_billto_line1@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(string);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // The value is passed as the single element of the argument array. The array
                 // length must equal the length of params0 for the lookup to match.
-                m_privateObject.Invoke("set_billto_line1", params0, ctorParams0);
+                m_privateObject.Invoke("set_billto_line1", params0, paramValues0);
             }
         }
         
@@ -183,19 +183,19 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((string)(m_privateObject.Invoke("get_billto_line2", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((string)(m_privateObject.Invoke("get_billto_line2", params0, paramValues0)));
             }
             [Shadowing("set_billto_line2@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(string);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // One element in both arrays, matching the "@1" in the setter's Shadowing
                 // attribute.
-                m_privateObject.Invoke("set_billto_line2", params0, ctorParams0);
+                m_privateObject.Invoke("set_billto_line2", params0, paramValues0);
             }
         }
         
@@ -208,19 +208,19 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((string)(m_privateObject.Invoke("get_billto_line3", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((string)(m_privateObject.Invoke("get_billto_line3", params0, paramValues0)));
             }
             [Shadowing("set_billto_line3@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(string);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Writes through the property. Use billto_line3Field to plant a value without
                 // running setter logic.
-                m_privateObject.Invoke("set_billto_line3", params0, ctorParams0);
+                m_privateObject.Invoke("set_billto_line3", params0, paramValues0);
             }
         }
         
@@ -234,19 +234,19 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
+                object[] paramValues0 = new object[0];
                 // A null name is returned as null; the cast does not substitute an empty string.
-                return ((string)(m_privateObject.Invoke("get_billto_name", params0, ctorParams0)));
+                return ((string)(m_privateObject.Invoke("get_billto_name", params0, paramValues0)));
             }
             [Shadowing("set_billto_name@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(string);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // The name string here must stay in step with the getter's "get_billto_name".
-                m_privateObject.Invoke("set_billto_name", params0, ctorParams0);
+                m_privateObject.Invoke("set_billto_name", params0, paramValues0);
             }
         }
         
@@ -260,19 +260,19 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((string)(m_privateObject.Invoke("get_billto_postalcode", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((string)(m_privateObject.Invoke("get_billto_postalcode", params0, paramValues0)));
             }
             [Shadowing("set_billto_postalcode@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(string);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Leading zeros or letters in a postal code survive, because the value is stored
                 // as a string.
-                m_privateObject.Invoke("set_billto_postalcode", params0, ctorParams0);
+                m_privateObject.Invoke("set_billto_postalcode", params0, paramValues0);
             }
         }
         
@@ -285,19 +285,19 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((string)(m_privateObject.Invoke("get_billto_stateorprovince", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((string)(m_privateObject.Invoke("get_billto_stateorprovince", params0, paramValues0)));
             }
             [Shadowing("set_billto_stateorprovince@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(string);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Invoke is given exactly the declared type, so an overload taking another type
                 // would not be chosen.
-                m_privateObject.Invoke("set_billto_stateorprovince", params0, ctorParams0);
+                m_privateObject.Invoke("set_billto_stateorprovince", params0, paramValues0);
             }
         }
         
@@ -310,18 +310,18 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((string)(m_privateObject.Invoke("get_billto_telephone", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((string)(m_privateObject.Invoke("get_billto_telephone", params0, paramValues0)));
             }
             [Shadowing("set_billto_telephone@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(string);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // The value goes to the target's setter unchanged.
-                m_privateObject.Invoke("set_billto_telephone", params0, ctorParams0);
+                m_privateObject.Invoke("set_billto_telephone", params0, paramValues0);
             }
         }
         
@@ -335,23 +335,23 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
+                object[] paramValues0 = new object[0];
                 // The cast is to the crmservice2006 Lookup. A Lookup from a different namespace,
                 // even with the same name, would fail this cast.
-                return ((LinqtoCRM.crmservice2006.Lookup)(m_privateObject.Invoke("get_createdby", params0, ctorParams0)));
+                return ((LinqtoCRM.crmservice2006.Lookup)(m_privateObject.Invoke("get_createdby", params0, paramValues0)));
             }
             [Shadowing("set_createdby@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 // The declared parameter type must be exactly Lookup for overload lookup. A
                 // derived instance can still be passed as the value.
                 params0[0] = typeof(LinqtoCRM.crmservice2006.Lookup);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // The Lookup object is handed over by reference, so later changes to it through
                 // the caller's variable are visible on the invoice.
-                m_privateObject.Invoke("set_createdby", params0, ctorParams0);
+                m_privateObject.Invoke("set_createdby", params0, paramValues0);
             }
         }
         
@@ -365,20 +365,20 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
+                object[] paramValues0 = new object[0];
                 // Null is a legal result of this cast; callers must check before reading members
                 // of the CrmDateTime.
-                return ((LinqtoCRM.crmservice2006.CrmDateTime)(m_privateObject.Invoke("get_createdon", params0, ctorParams0)));
+                return ((LinqtoCRM.crmservice2006.CrmDateTime)(m_privateObject.Invoke("get_createdon", params0, paramValues0)));
             }
             [Shadowing("set_createdon@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(LinqtoCRM.crmservice2006.CrmDateTime);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // The same CrmDateTime instance is shared with the caller after this call.
-                m_privateObject.Invoke("set_createdon", params0, ctorParams0);
+                m_privateObject.Invoke("set_createdon", params0, paramValues0);
             }
         }
         
@@ -392,20 +392,20 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
+                object[] paramValues0 = new object[0];
                 // Cast to Customer. A target that returns a different type throws
                 // InvalidCastException here.
-                return ((LinqtoCRM.crmservice2006.Customer)(m_privateObject.Invoke("get_customerid", params0, ctorParams0)));
+                return ((LinqtoCRM.crmservice2006.Customer)(m_privateObject.Invoke("get_customerid", params0, paramValues0)));
             }
             [Shadowing("set_customerid@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(LinqtoCRM.crmservice2006.Customer);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Setter lookup uses typeof(Customer) so that a null value still finds the method.
-                m_privateObject.Invoke("set_customerid", params0, ctorParams0);
+                m_privateObject.Invoke("set_customerid", params0, paramValues0);
             }
         }
         
@@ -418,18 +418,18 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((LinqtoCRM.crmservice2006.CrmDateTime)(m_privateObject.Invoke("get_datedelivered", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((LinqtoCRM.crmservice2006.CrmDateTime)(m_privateObject.Invoke("get_datedelivered", params0, paramValues0)));
             }
             [Shadowing("set_datedelivered@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(LinqtoCRM.crmservice2006.CrmDateTime);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Assigning null here stores null on the invoice through its setter.
-                m_privateObject.Invoke("set_datedelivered", params0, ctorParams0);
+                m_privateObject.Invoke("set_datedelivered", params0, paramValues0);
             }
         }
         
@@ -443,18 +443,18 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((string)(m_privateObject.Invoke("get_description", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((string)(m_privateObject.Invoke("get_description", params0, paramValues0)));
             }
             [Shadowing("set_description@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(string);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Long text is passed as-is; this accessor does not truncate it.
-                m_privateObject.Invoke("set_description", params0, ctorParams0);
+                m_privateObject.Invoke("set_description", params0, paramValues0);
             }
         }
         
@@ -467,19 +467,19 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
+                object[] paramValues0 = new object[0];
                 // The cast to CrmMoney fails at run time if the target's property type changes.
-                return ((LinqtoCRM.crmservice2006.CrmMoney)(m_privateObject.Invoke("get_discountamount", params0, ctorParams0)));
+                return ((LinqtoCRM.crmservice2006.CrmMoney)(m_privateObject.Invoke("get_discountamount", params0, paramValues0)));
             }
             [Shadowing("set_discountamount@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(LinqtoCRM.crmservice2006.CrmMoney);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // The CrmMoney instance is shared, not copied, with the invoice.
-                m_privateObject.Invoke("set_discountamount", params0, ctorParams0);
+                m_privateObject.Invoke("set_discountamount", params0, paramValues0);
             }
         }
         
@@ -493,20 +493,20 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
+                object[] paramValues0 = new object[0];
                 // Reads only discountamount_base. Nothing in this accessor keeps it in step with
                 // discountamount.
-                return ((LinqtoCRM.crmservice2006.CrmMoney)(m_privateObject.Invoke("get_discountamount_base", params0, ctorParams0)));
+                return ((LinqtoCRM.crmservice2006.CrmMoney)(m_privateObject.Invoke("get_discountamount_base", params0, paramValues0)));
             }
             [Shadowing("set_discountamount_base@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(LinqtoCRM.crmservice2006.CrmMoney);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Writes only discountamount_base, leaving discountamount untouched.
-                m_privateObject.Invoke("set_discountamount_base", params0, ctorParams0);
+                m_privateObject.Invoke("set_discountamount_base", params0, paramValues0);
             }
         }
         
@@ -520,19 +520,19 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
+                object[] paramValues0 = new object[0];
                 // Cast to CrmDecimal; null passes through.
-                return ((LinqtoCRM.crmservice2006.CrmDecimal)(m_privateObject.Invoke("get_discountpercentage", params0, ctorParams0)));
+                return ((LinqtoCRM.crmservice2006.CrmDecimal)(m_privateObject.Invoke("get_discountpercentage", params0, paramValues0)));
             }
             [Shadowing("set_discountpercentage@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(LinqtoCRM.crmservice2006.CrmDecimal);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Overload lookup uses typeof(CrmDecimal).
-                m_privateObject.Invoke("set_discountpercentage", params0, ctorParams0);
+                m_privateObject.Invoke("set_discountpercentage", params0, paramValues0);
             }
         }
         
@@ -545,18 +545,18 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((LinqtoCRM.crmservice2006.CrmDateTime)(m_privateObject.Invoke("get_duedate", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((LinqtoCRM.crmservice2006.CrmDateTime)(m_privateObject.Invoke("get_duedate", params0, paramValues0)));
             }
             [Shadowing("set_duedate@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(LinqtoCRM.crmservice2006.CrmDateTime);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Writes through the target setter; duedateField bypasses it.
-                m_privateObject.Invoke("set_duedate", params0, ctorParams0);
+                m_privateObject.Invoke("set_duedate", params0, paramValues0);
             }
         }
         
@@ -569,18 +569,18 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((LinqtoCRM.crmservice2006.CrmDecimal)(m_privateObject.Invoke("get_exchangerate", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((LinqtoCRM.crmservice2006.CrmDecimal)(m_privateObject.Invoke("get_exchangerate", params0, paramValues0)));
             }
             [Shadowing("set_exchangerate@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(LinqtoCRM.crmservice2006.CrmDecimal);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // The value is stored by reference on the invoice.
-                m_privateObject.Invoke("set_exchangerate", params0, ctorParams0);
+                m_privateObject.Invoke("set_exchangerate", params0, paramValues0);
             }
         }
         
@@ -593,18 +593,18 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((LinqtoCRM.crmservice2006.CrmMoney)(m_privateObject.Invoke("get_freightamount", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((LinqtoCRM.crmservice2006.CrmMoney)(m_privateObject.Invoke("get_freightamount", params0, paramValues0)));
             }
             [Shadowing("set_freightamount@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(LinqtoCRM.crmservice2006.CrmMoney);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Does not change freightamount_base.
-                m_privateObject.Invoke("set_freightamount", params0, ctorParams0);
+                m_privateObject.Invoke("set_freightamount", params0, paramValues0);
             }
         }
         
@@ -617,18 +617,18 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((LinqtoCRM.crmservice2006.CrmMoney)(m_privateObject.Invoke("get_freightamount_base", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((LinqtoCRM.crmservice2006.CrmMoney)(m_privateObject.Invoke("get_freightamount_base", params0, paramValues0)));
             }
             [Shadowing("set_freightamount_base@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(LinqtoCRM.crmservice2006.CrmMoney);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Does not change freightamount.
-                m_privateObject.Invoke("set_freightamount_base", params0, ctorParams0);
+                m_privateObject.Invoke("set_freightamount_base", params0, paramValues0);
             }
         }
         
@@ -641,19 +641,19 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
+                object[] paramValues0 = new object[0];
                 // Cast to CrmNumber. A numeric primitive returned by the target would throw here.
-                return ((LinqtoCRM.crmservice2006.CrmNumber)(m_privateObject.Invoke("get_importsequencenumber", params0, ctorParams0)));
+                return ((LinqtoCRM.crmservice2006.CrmNumber)(m_privateObject.Invoke("get_importsequencenumber", params0, paramValues0)));
             }
             [Shadowing("set_importsequencenumber@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(LinqtoCRM.crmservice2006.CrmNumber);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Overload lookup uses typeof(CrmNumber).
-                m_privateObject.Invoke("set_importsequencenumber", params0, ctorParams0);
+                m_privateObject.Invoke("set_importsequencenumber", params0, paramValues0);
             }
         }
         
@@ -667,19 +667,19 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
+                object[] paramValues0 = new object[0];
                 // A new or unsaved invoice may return null here; check before use.
-                return ((LinqtoCRM.crmservice2006.Key)(m_privateObject.Invoke("get_invoiceid", params0, ctorParams0)));
+                return ((LinqtoCRM.crmservice2006.Key)(m_privateObject.Invoke("get_invoiceid", params0, paramValues0)));
             }
             [Shadowing("set_invoiceid@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(LinqtoCRM.crmservice2006.Key);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Replaces the Key on the wrapped object through its setter.
-                m_privateObject.Invoke("set_invoiceid", params0, ctorParams0);
+                m_privateObject.Invoke("set_invoiceid", params0, paramValues0);
             }
         }
         
@@ -692,18 +692,18 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((string)(m_privateObject.Invoke("get_invoicenumber", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((string)(m_privateObject.Invoke("get_invoicenumber", params0, paramValues0)));
             }
             [Shadowing("set_invoicenumber@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(string);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Passed unchanged to the target setter.
-                m_privateObject.Invoke("set_invoicenumber", params0, ctorParams0);
+                m_privateObject.Invoke("set_invoicenumber", params0, paramValues0);
             }
         }
         
@@ -717,19 +717,19 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
+                object[] paramValues0 = new object[0];
                 // Returns null when unset rather than a default false.
-                return ((LinqtoCRM.crmservice2006.CrmBoolean)(m_privateObject.Invoke("get_ispricelocked", params0, ctorParams0)));
+                return ((LinqtoCRM.crmservice2006.CrmBoolean)(m_privateObject.Invoke("get_ispricelocked", params0, paramValues0)));
             }
             [Shadowing("set_ispricelocked@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(LinqtoCRM.crmservice2006.CrmBoolean);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Overload lookup uses typeof(CrmBoolean).
-                m_privateObject.Invoke("set_ispricelocked", params0, ctorParams0);
+                m_privateObject.Invoke("set_ispricelocked", params0, paramValues0);
             }
         }
         
@@ -742,18 +742,18 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((LinqtoCRM.crmservice2006.CrmDateTime)(m_privateObject.Invoke("get_lastbackofficesubmit", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((LinqtoCRM.crmservice2006.CrmDateTime)(m_privateObject.Invoke("get_lastbackofficesubmit", params0, paramValues0)));
             }
             [Shadowing("set_lastbackofficesubmit@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(LinqtoCRM.crmservice2006.CrmDateTime);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Writes through the property setter.
-                m_privateObject.Invoke("set_lastbackofficesubmit", params0, ctorParams0);
+                m_privateObject.Invoke("set_lastbackofficesubmit", params0, paramValues0);
             }
         }
         
@@ -766,18 +766,18 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((LinqtoCRM.crmservice2006.Lookup)(m_privateObject.Invoke("get_modifiedby", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((LinqtoCRM.crmservice2006.Lookup)(m_privateObject.Invoke("get_modifiedby", params0, paramValues0)));
             }
             [Shadowing("set_modifiedby@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(LinqtoCRM.crmservice2006.Lookup);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Shares the Lookup instance with the caller.
-                m_privateObject.Invoke("set_modifiedby", params0, ctorParams0);
+                m_privateObject.Invoke("set_modifiedby", params0, paramValues0);
             }
         }
         
@@ -790,18 +790,18 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((LinqtoCRM.crmservice2006.CrmDateTime)(m_privateObject.Invoke("get_modifiedon", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((LinqtoCRM.crmservice2006.CrmDateTime)(m_privateObject.Invoke("get_modifiedon", params0, paramValues0)));
             }
             [Shadowing("set_modifiedon@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(LinqtoCRM.crmservice2006.CrmDateTime);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Written via the setter; modifiedonField skips it.
-                m_privateObject.Invoke("set_modifiedon", params0, ctorParams0);
+                m_privateObject.Invoke("set_modifiedon", params0, paramValues0);
             }
         }
         
@@ -814,18 +814,18 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((string)(m_privateObject.Invoke("get_name", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((string)(m_privateObject.Invoke("get_name", params0, paramValues0)));
             }
             [Shadowing("set_name@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(string);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Passed unchanged.
-                m_privateObject.Invoke("set_name", params0, ctorParams0);
+                m_privateObject.Invoke("set_name", params0, paramValues0);
             }
         }
         
@@ -838,18 +838,18 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((LinqtoCRM.crmservice2006.Lookup)(m_privateObject.Invoke("get_opportunityid", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((LinqtoCRM.crmservice2006.Lookup)(m_privateObject.Invoke("get_opportunityid", params0, paramValues0)));
             }
             [Shadowing("set_opportunityid@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(LinqtoCRM.crmservice2006.Lookup);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Overload lookup uses typeof(Lookup).
-                m_privateObject.Invoke("set_opportunityid", params0, ctorParams0);
+                m_privateObject.Invoke("set_opportunityid", params0, paramValues0);
             }
         }
         
@@ -863,18 +863,18 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((LinqtoCRM.crmservice2006.CrmDateTime)(m_privateObject.Invoke("get_overriddencreatedon", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((LinqtoCRM.crmservice2006.CrmDateTime)(m_privateObject.Invoke("get_overriddencreatedon", params0, paramValues0)));
             }
             [Shadowing("set_overriddencreatedon@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(LinqtoCRM.crmservice2006.CrmDateTime);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Affects only overriddencreatedon.
-                m_privateObject.Invoke("set_overriddencreatedon", params0, ctorParams0);
+                m_privateObject.Invoke("set_overriddencreatedon", params0, paramValues0);
             }
         }
         
@@ -888,19 +888,19 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
+                object[] paramValues0 = new object[0];
                 // Cast to Owner; null passes.
-                return ((LinqtoCRM.crmservice2006.Owner)(m_privateObject.Invoke("get_ownerid", params0, ctorParams0)));
+                return ((LinqtoCRM.crmservice2006.Owner)(m_privateObject.Invoke("get_ownerid", params0, paramValues0)));
             }
             [Shadowing("set_ownerid@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(LinqtoCRM.crmservice2006.Owner);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Overload lookup uses typeof(Owner).
-                m_privateObject.Invoke("set_ownerid", params0, ctorParams0);
+                m_privateObject.Invoke("set_ownerid", params0, paramValues0);
             }
         }
         
@@ -913,18 +913,18 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((LinqtoCRM.crmservice2006.Lookup)(m_privateObject.Invoke("get_owningbusinessunit", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((LinqtoCRM.crmservice2006.Lookup)(m_privateObject.Invoke("get_owningbusinessunit", params0, paramValues0)));
             }
             [Shadowing("set_owningbusinessunit@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(LinqtoCRM.crmservice2006.Lookup);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Written via the target setter.
-                m_privateObject.Invoke("set_owningbusinessunit", params0, ctorParams0);
+                m_privateObject.Invoke("set_owningbusinessunit", params0, paramValues0);
             }
         }
         
@@ -937,19 +937,19 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
+                object[] paramValues0 = new object[0];
                 // Cast to Picklist; null passes.
-                return ((LinqtoCRM.crmservice2006.Picklist)(m_privateObject.Invoke("get_paymenttermscode", params0, ctorParams0)));
+                return ((LinqtoCRM.crmservice2006.Picklist)(m_privateObject.Invoke("get_paymenttermscode", params0, paramValues0)));
             }
             [Shadowing("set_paymenttermscode@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(LinqtoCRM.crmservice2006.Picklist);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Overload lookup uses typeof(Picklist).
-                m_privateObject.Invoke("set_paymenttermscode", params0, ctorParams0);
+                m_privateObject.Invoke("set_paymenttermscode", params0, paramValues0);
             }
         }
         
@@ -962,18 +962,18 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((LinqtoCRM.crmservice2006.Lookup)(m_privateObject.Invoke("get_pricelevelid", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((LinqtoCRM.crmservice2006.Lookup)(m_privateObject.Invoke("get_pricelevelid", params0, paramValues0)));
             }
             [Shadowing("set_pricelevelid@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(LinqtoCRM.crmservice2006.Lookup);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Shares the Lookup instance.
-                m_privateObject.Invoke("set_pricelevelid", params0, ctorParams0);
+                m_privateObject.Invoke("set_pricelevelid", params0, paramValues0);
             }
         }
         
@@ -986,18 +986,18 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((LinqtoCRM.crmservice2006.Picklist)(m_privateObject.Invoke("get_pricingerrorcode", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((LinqtoCRM.crmservice2006.Picklist)(m_privateObject.Invoke("get_pricingerrorcode", params0, paramValues0)));
             }
             [Shadowing("set_pricingerrorcode@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(LinqtoCRM.crmservice2006.Picklist);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Written via the target setter.
-                m_privateObject.Invoke("set_pricingerrorcode", params0, ctorParams0);
+                m_privateObject.Invoke("set_pricingerrorcode", params0, paramValues0);
             }
         }
         
@@ -1010,18 +1010,18 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((LinqtoCRM.crmservice2006.Picklist)(m_privateObject.Invoke("get_prioritycode", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((LinqtoCRM.crmservice2006.Picklist)(m_privateObject.Invoke("get_prioritycode", params0, paramValues0)));
             }
             [Shadowing("set_prioritycode@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(LinqtoCRM.crmservice2006.Picklist);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Overload lookup uses typeof(Picklist).
-                m_privateObject.Invoke("set_prioritycode", params0, ctorParams0);
+                m_privateObject.Invoke("set_prioritycode", params0, paramValues0);
             }
         }
         
@@ -1034,18 +1034,18 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((LinqtoCRM.crmservice2006.Lookup)(m_privateObject.Invoke("get_salesorderid", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((LinqtoCRM.crmservice2006.Lookup)(m_privateObject.Invoke("get_salesorderid", params0, paramValues0)));
             }
             [Shadowing("set_salesorderid@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(LinqtoCRM.crmservice2006.Lookup);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Written via the target setter.
-                m_privateObject.Invoke("set_salesorderid", params0, ctorParams0);
+                m_privateObject.Invoke("set_salesorderid", params0, paramValues0);
             }
         }
         
@@ -1058,18 +1058,18 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((LinqtoCRM.crmservice2006.Picklist)(m_privateObject.Invoke("get_shippingmethodcode", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((LinqtoCRM.crmservice2006.Picklist)(m_privateObject.Invoke("get_shippingmethodcode", params0, paramValues0)));
             }
             [Shadowing("set_shippingmethodcode@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(LinqtoCRM.crmservice2006.Picklist);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Overload lookup uses typeof(Picklist).
-                m_privateObject.Invoke("set_shippingmethodcode", params0, ctorParams0);
+                m_privateObject.Invoke("set_shippingmethodcode", params0, paramValues0);
             }
         }
         
@@ -1083,18 +1083,18 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((string)(m_privateObject.Invoke("get_shipto_city", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((string)(m_privateObject.Invoke("get_shipto_city", params0, paramValues0)));
             }
             [Shadowing("set_shipto_city@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(string);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Affects only the shipping city.
-                m_privateObject.Invoke("set_shipto_city", params0, ctorParams0);
+                m_privateObject.Invoke("set_shipto_city", params0, paramValues0);
             }
         }
         
@@ -1107,18 +1107,18 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((string)(m_privateObject.Invoke("get_shipto_country", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((string)(m_privateObject.Invoke("get_shipto_country", params0, paramValues0)));
             }
             [Shadowing("set_shipto_country@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(string);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Passed unchanged.
-                m_privateObject.Invoke("set_shipto_country", params0, ctorParams0);
+                m_privateObject.Invoke("set_shipto_country", params0, paramValues0);
             }
         }
         
@@ -1131,18 +1131,18 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((string)(m_privateObject.Invoke("get_shipto_fax", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((string)(m_privateObject.Invoke("get_shipto_fax", params0, paramValues0)));
             }
             [Shadowing("set_shipto_fax@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(string);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Passed unchanged.
-                m_privateObject.Invoke("set_shipto_fax", params0, ctorParams0);
+                m_privateObject.Invoke("set_shipto_fax", params0, paramValues0);
             }
         }
         
@@ -1156,19 +1156,19 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
+                object[] paramValues0 = new object[0];
                 // Cast to Picklist, not string.
-                return ((LinqtoCRM.crmservice2006.Picklist)(m_privateObject.Invoke("get_shipto_freighttermscode", params0, ctorParams0)));
+                return ((LinqtoCRM.crmservice2006.Picklist)(m_privateObject.Invoke("get_shipto_freighttermscode", params0, paramValues0)));
             }
             [Shadowing("set_shipto_freighttermscode@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(LinqtoCRM.crmservice2006.Picklist);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Overload lookup uses typeof(Picklist).
-                m_privateObject.Invoke("set_shipto_freighttermscode", params0, ctorParams0);
+                m_privateObject.Invoke("set_shipto_freighttermscode", params0, paramValues0);
             }
         }
         
@@ -1181,18 +1181,18 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((string)(m_privateObject.Invoke("get_shipto_line1", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((string)(m_privateObject.Invoke("get_shipto_line1", params0, paramValues0)));
             }
             [Shadowing("set_shipto_line1@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(string);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Affects only shipto_line1.
-                m_privateObject.Invoke("set_shipto_line1", params0, ctorParams0);
+                m_privateObject.Invoke("set_shipto_line1", params0, paramValues0);
             }
         }
         
@@ -1205,18 +1205,18 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((string)(m_privateObject.Invoke("get_shipto_line2", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((string)(m_privateObject.Invoke("get_shipto_line2", params0, paramValues0)));
             }
             [Shadowing("set_shipto_line2@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(string);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Affects only shipto_line2.
-                m_privateObject.Invoke("set_shipto_line2", params0, ctorParams0);
+                m_privateObject.Invoke("set_shipto_line2", params0, paramValues0);
             }
         }
         
@@ -1229,18 +1229,18 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((string)(m_privateObject.Invoke("get_shipto_line3", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((string)(m_privateObject.Invoke("get_shipto_line3", params0, paramValues0)));
             }
             [Shadowing("set_shipto_line3@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(string);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Affects only shipto_line3.
-                m_privateObject.Invoke("set_shipto_line3", params0, ctorParams0);
+                m_privateObject.Invoke("set_shipto_line3", params0, paramValues0);
             }
         }
         
@@ -1253,18 +1253,18 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((string)(m_privateObject.Invoke("get_shipto_name", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((string)(m_privateObject.Invoke("get_shipto_name", params0, paramValues0)));
             }
             [Shadowing("set_shipto_name@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(string);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Passed unchanged.
-                m_privateObject.Invoke("set_shipto_name", params0, ctorParams0);
+                m_privateObject.Invoke("set_shipto_name", params0, paramValues0);
             }
         }
         
@@ -1277,18 +1277,18 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((string)(m_privateObject.Invoke("get_shipto_postalcode", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((string)(m_privateObject.Invoke("get_shipto_postalcode", params0, paramValues0)));
             }
             [Shadowing("set_shipto_postalcode@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(string);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Passed unchanged.
-                m_privateObject.Invoke("set_shipto_postalcode", params0, ctorParams0);
+                m_privateObject.Invoke("set_shipto_postalcode", params0, paramValues0);
             }
         }
         
@@ -1301,18 +1301,18 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((string)(m_privateObject.Invoke("get_shipto_stateorprovince", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((string)(m_privateObject.Invoke("get_shipto_stateorprovince", params0, paramValues0)));
             }
             [Shadowing("set_shipto_stateorprovince@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(string);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Passed unchanged.
-                m_privateObject.Invoke("set_shipto_stateorprovince", params0, ctorParams0);
+                m_privateObject.Invoke("set_shipto_stateorprovince", params0, paramValues0);
             }
         }
         
@@ -1325,18 +1325,18 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((string)(m_privateObject.Invoke("get_shipto_telephone", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((string)(m_privateObject.Invoke("get_shipto_telephone", params0, paramValues0)));
             }
             [Shadowing("set_shipto_telephone@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(string);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Passed unchanged.
-                m_privateObject.Invoke("set_shipto_telephone", params0, ctorParams0);
+                m_privateObject.Invoke("set_shipto_telephone", params0, paramValues0);
             }
         }
         
@@ -1350,19 +1350,19 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
+                object[] paramValues0 = new object[0];
                 // The cast must match InvoiceStateInfo exactly, or it throws.
-                return ((LinqtoCRM.crmservice2006.InvoiceStateInfo)(m_privateObject.Invoke("get_statecode", params0, ctorParams0)));
+                return ((LinqtoCRM.crmservice2006.InvoiceStateInfo)(m_privateObject.Invoke("get_statecode", params0, paramValues0)));
             }
             [Shadowing("set_statecode@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(LinqtoCRM.crmservice2006.InvoiceStateInfo);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Overload lookup uses typeof(InvoiceStateInfo).
-                m_privateObject.Invoke("set_statecode", params0, ctorParams0);
+                m_privateObject.Invoke("set_statecode", params0, paramValues0);
             }
         }
         
@@ -1376,19 +1376,19 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
+                object[] paramValues0 = new object[0];
                 // Cast to Status; null passes.
-                return ((LinqtoCRM.crmservice2006.Status)(m_privateObject.Invoke("get_statuscode", params0, ctorParams0)));
+                return ((LinqtoCRM.crmservice2006.Status)(m_privateObject.Invoke("get_statuscode", params0, paramValues0)));
             }
             [Shadowing("set_statuscode@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(LinqtoCRM.crmservice2006.Status);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Does not touch statecode.
-                m_privateObject.Invoke("set_statuscode", params0, ctorParams0);
+                m_privateObject.Invoke("set_statuscode", params0, paramValues0);
             }
         }
         
@@ -1401,18 +1401,18 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((LinqtoCRM.crmservice2006.CrmNumber)(m_privateObject.Invoke("get_timezoneruleversionnumber", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((LinqtoCRM.crmservice2006.CrmNumber)(m_privateObject.Invoke("get_timezoneruleversionnumber", params0, paramValues0)));
             }
             [Shadowing("set_timezoneruleversionnumber@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(LinqtoCRM.crmservice2006.CrmNumber);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Overload lookup uses typeof(CrmNumber).
-                m_privateObject.Invoke("set_timezoneruleversionnumber", params0, ctorParams0);
+                m_privateObject.Invoke("set_timezoneruleversionnumber", params0, paramValues0);
             }
         }
         
@@ -1426,19 +1426,19 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
+                object[] paramValues0 = new object[0];
                 // Returns whatever the invoice holds; no sum is calculated here.
-                return ((LinqtoCRM.crmservice2006.CrmMoney)(m_privateObject.Invoke("get_totalamount", params0, ctorParams0)));
+                return ((LinqtoCRM.crmservice2006.CrmMoney)(m_privateObject.Invoke("get_totalamount", params0, paramValues0)));
             }
             [Shadowing("set_totalamount@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(LinqtoCRM.crmservice2006.CrmMoney);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Setting a total here does not adjust the other total members.
-                m_privateObject.Invoke("set_totalamount", params0, ctorParams0);
+                m_privateObject.Invoke("set_totalamount", params0, paramValues0);
             }
         }
         
@@ -1451,18 +1451,18 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((LinqtoCRM.crmservice2006.CrmMoney)(m_privateObject.Invoke("get_totalamount_base", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((LinqtoCRM.crmservice2006.CrmMoney)(m_privateObject.Invoke("get_totalamount_base", params0, paramValues0)));
             }
             [Shadowing("set_totalamount_base@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(LinqtoCRM.crmservice2006.CrmMoney);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Affects only totalamount_base.
-                m_privateObject.Invoke("set_totalamount_base", params0, ctorParams0);
+                m_privateObject.Invoke("set_totalamount_base", params0, paramValues0);
             }
         }
         
@@ -1476,18 +1476,18 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((LinqtoCRM.crmservice2006.CrmMoney)(m_privateObject.Invoke("get_totalamountlessfreight", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((LinqtoCRM.crmservice2006.CrmMoney)(m_privateObject.Invoke("get_totalamountlessfreight", params0, paramValues0)));
             }
             [Shadowing("set_totalamountlessfreight@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(LinqtoCRM.crmservice2006.CrmMoney);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Writes only this member.
-                m_privateObject.Invoke("set_totalamountlessfreight", params0, ctorParams0);
+                m_privateObject.Invoke("set_totalamountlessfreight", params0, paramValues0);
             }
         }
         
@@ -1500,18 +1500,18 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((LinqtoCRM.crmservice2006.CrmMoney)(m_privateObject.Invoke("get_totalamountlessfreight_base", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((LinqtoCRM.crmservice2006.CrmMoney)(m_privateObject.Invoke("get_totalamountlessfreight_base", params0, paramValues0)));
             }
             [Shadowing("set_totalamountlessfreight_base@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(LinqtoCRM.crmservice2006.CrmMoney);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Affects only totalamountlessfreight_base.
-                m_privateObject.Invoke("set_totalamountlessfreight_base", params0, ctorParams0);
+                m_privateObject.Invoke("set_totalamountlessfreight_base", params0, paramValues0);
             }
         }
         
@@ -1525,18 +1525,18 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((LinqtoCRM.crmservice2006.CrmMoney)(m_privateObject.Invoke("get_totaldiscountamount", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((LinqtoCRM.crmservice2006.CrmMoney)(m_privateObject.Invoke("get_totaldiscountamount", params0, paramValues0)));
             }
             [Shadowing("set_totaldiscountamount@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(LinqtoCRM.crmservice2006.CrmMoney);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Writes only this member.
-                m_privateObject.Invoke("set_totaldiscountamount", params0, ctorParams0);
+                m_privateObject.Invoke("set_totaldiscountamount", params0, paramValues0);
             }
         }
         
@@ -1549,18 +1549,18 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((LinqtoCRM.crmservice2006.CrmMoney)(m_privateObject.Invoke("get_totaldiscountamount_base", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((LinqtoCRM.crmservice2006.CrmMoney)(m_privateObject.Invoke("get_totaldiscountamount_base", params0, paramValues0)));
             }
             [Shadowing("set_totaldiscountamount_base@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(LinqtoCRM.crmservice2006.CrmMoney);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Affects only totaldiscountamount_base.
-                m_privateObject.Invoke("set_totaldiscountamount_base", params0, ctorParams0);
+                m_privateObject.Invoke("set_totaldiscountamount_base", params0, paramValues0);
             }
         }
         
@@ -1573,18 +1573,18 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((LinqtoCRM.crmservice2006.CrmMoney)(m_privateObject.Invoke("get_totallineitemamount", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((LinqtoCRM.crmservice2006.CrmMoney)(m_privateObject.Invoke("get_totallineitemamount", params0, paramValues0)));
             }
             [Shadowing("set_totallineitemamount@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(LinqtoCRM.crmservice2006.CrmMoney);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Writes only this member.
-                m_privateObject.Invoke("set_totallineitemamount", params0, ctorParams0);
+                m_privateObject.Invoke("set_totallineitemamount", params0, paramValues0);
             }
         }
         
@@ -1598,18 +1598,18 @@ namespace LinqtoCRM.crmservice2006
             {
                 // An empty array selects the no-argument getter, as in every other shadow.
                 System.Type[] params0= new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((LinqtoCRM.crmservice2006.CrmMoney)(m_privateObject.Invoke("get_totallineitemamount_base", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((LinqtoCRM.crmservice2006.CrmMoney)(m_privateObject.Invoke("get_totallineitemamount_base", params0, paramValues0)));
             }
             [Shadowing("set_totallineitemamount_base@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(LinqtoCRM.crmservice2006.CrmMoney);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Affects only totallineitemamount_base.
-                m_privateObject.Invoke("set_totallineitemamount_base", params0, ctorParams0);
+                m_privateObject.Invoke("set_totallineitemamount_base", params0, paramValues0);
             }
         }
         
@@ -1622,18 +1622,18 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((LinqtoCRM.crmservice2006.CrmMoney)(m_privateObject.Invoke("get_totallineitemdiscountamount", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((LinqtoCRM.crmservice2006.CrmMoney)(m_privateObject.Invoke("get_totallineitemdiscountamount", params0, paramValues0)));
             }
             [Shadowing("set_totallineitemdiscountamount@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(LinqtoCRM.crmservice2006.CrmMoney);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Writes only this member.
-                m_privateObject.Invoke("set_totallineitemdiscountamount", params0, ctorParams0);
+                m_privateObject.Invoke("set_totallineitemdiscountamount", params0, paramValues0);
             }
         }
         
@@ -1646,18 +1646,18 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((LinqtoCRM.crmservice2006.CrmMoney)(m_privateObject.Invoke("get_totallineitemdiscountamount_base", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((LinqtoCRM.crmservice2006.CrmMoney)(m_privateObject.Invoke("get_totallineitemdiscountamount_base", params0, paramValues0)));
             }
             [Shadowing("set_totallineitemdiscountamount_base@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(LinqtoCRM.crmservice2006.CrmMoney);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Affects only totallineitemdiscountamount_base.
-                m_privateObject.Invoke("set_totallineitemdiscountamount_base", params0, ctorParams0);
+                m_privateObject.Invoke("set_totallineitemdiscountamount_base", params0, paramValues0);
             }
         }
         
@@ -1670,18 +1670,18 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((LinqtoCRM.crmservice2006.CrmMoney)(m_privateObject.Invoke("get_totaltax", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((LinqtoCRM.crmservice2006.CrmMoney)(m_privateObject.Invoke("get_totaltax", params0, paramValues0)));
             }
             [Shadowing("set_totaltax@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(LinqtoCRM.crmservice2006.CrmMoney);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Writes only totaltax.
-                m_privateObject.Invoke("set_totaltax", params0, ctorParams0);
+                m_privateObject.Invoke("set_totaltax", params0, paramValues0);
             }
         }
         
@@ -1694,18 +1694,18 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((LinqtoCRM.crmservice2006.CrmMoney)(m_privateObject.Invoke("get_totaltax_base", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((LinqtoCRM.crmservice2006.CrmMoney)(m_privateObject.Invoke("get_totaltax_base", params0, paramValues0)));
             }
             [Shadowing("set_totaltax_base@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(LinqtoCRM.crmservice2006.CrmMoney);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Affects only totaltax_base.
-                m_privateObject.Invoke("set_totaltax_base", params0, ctorParams0);
+                m_privateObject.Invoke("set_totaltax_base", params0, paramValues0);
             }
         }
         
@@ -1718,18 +1718,18 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((LinqtoCRM.crmservice2006.Lookup)(m_privateObject.Invoke("get_transactioncurrencyid", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((LinqtoCRM.crmservice2006.Lookup)(m_privateObject.Invoke("get_transactioncurrencyid", params0, paramValues0)));
             }
             [Shadowing("set_transactioncurrencyid@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(LinqtoCRM.crmservice2006.Lookup);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Shares the Lookup instance.
-                m_privateObject.Invoke("set_transactioncurrencyid", params0, ctorParams0);
+                m_privateObject.Invoke("set_transactioncurrencyid", params0, paramValues0);
             }
         }
         
@@ -1742,18 +1742,18 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((LinqtoCRM.crmservice2006.CrmNumber)(m_privateObject.Invoke("get_utcconversiontimezonecode", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((LinqtoCRM.crmservice2006.CrmNumber)(m_privateObject.Invoke("get_utcconversiontimezonecode", params0, paramValues0)));
             }
             [Shadowing("set_utcconversiontimezonecode@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(LinqtoCRM.crmservice2006.CrmNumber);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Overload lookup uses typeof(CrmNumber).
-                m_privateObject.Invoke("set_utcconversiontimezonecode", params0, ctorParams0);
+                m_privateObject.Invoke("set_utcconversiontimezonecode", params0, paramValues0);
             }
         }
         
@@ -1766,18 +1766,18 @@ namespace LinqtoCRM.crmservice2006
             get
             {
                 System.Type[] params0 = new Type[0];
-                object[] ctorParams0 = new object[0];
-                return ((LinqtoCRM.crmservice2006.CrmBoolean)(m_privateObject.Invoke("get_willcall", params0, ctorParams0)));
+                object[] paramValues0 = new object[0];
+                return ((LinqtoCRM.crmservice2006.CrmBoolean)(m_privateObject.Invoke("get_willcall", params0, paramValues0)));
             }
             [Shadowing("set_willcall@1")]
             set
             {
                 System.Type[] params0 = new Type[1];
-                object[] ctorParams0 = new object[1];
+                object[] paramValues0 = new object[1];
                 params0[0] = typeof(LinqtoCRM.crmservice2006.CrmBoolean);
-                ctorParams0[0] = value;
+                paramValues0[0] = value;
                 // Overload lookup uses typeof(CrmBoolean).
-                m_privateObject.Invoke("set_willcall", params0, ctorParams0);
+                m_privateObject.Invoke("set_willcall", params0, paramValues0);
             }
         }
         

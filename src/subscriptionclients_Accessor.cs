@@ -89,20 +89,20 @@ namespace LinqtoCRM.crmservice2006
             [ShadowingAttribute("get_clientid@0")]
             get
             {
-                System.Type [] globalParams = new System.Type[0];
-                object [] localParams = new object[0];
+                System.Type [] paramTypes = new System.Type[0];
+                object [] paramValues = new object[0];
                 // Runs the real getter. A null UniqueIdentifier is returned as null.
-                return (UniqueIdentifier)m_privateObject.Invoke("get_clientid", globalParams, localParams);
+                return (UniqueIdentifier)m_privateObject.Invoke("get_clientid", paramTypes, paramValues);
             }
             [ShadowingAttribute("set_clientid@1")]
             set
             {
-                System.Type [] globalParams = new System.Type[1];
-                object [] localParams = new object[1];
+                System.Type [] paramTypes = new System.Type[1];
+                object [] paramValues = new object[1];
                 // Typed explicitly so a null value still binds to set_clientid.
-                globalParams[0] = typeof(UniqueIdentifier);
-                localParams[0] = value;
-                m_privateObject.Invoke("set_clientid", globalParams, localParams);
+                paramTypes[0] = typeof(UniqueIdentifier);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_clientid", paramTypes, paramValues);
             }
         }
 
@@ -115,21 +115,21 @@ namespace LinqtoCRM.crmservice2006
             [ShadowingAttribute("get_isprimaryclient@0")]
             get
             {
-                System.Type [] globalParams = new System.Type[0];
-                object [] localParams = new object[0];
+                System.Type [] paramTypes = new System.Type[0];
+                object [] paramValues = new object[0];
                 // Same getter pattern. Nothing here stops more than one client per subscription
                 // from being marked primary.
-                return (CrmBoolean)m_privateObject.Invoke("get_isprimaryclient", globalParams, localParams);
+                return (CrmBoolean)m_privateObject.Invoke("get_isprimaryclient", paramTypes, paramValues);
             }
             [ShadowingAttribute("set_isprimaryclient@1")]
             set
             {
-                System.Type [] globalParams = new System.Type[1];
-                object [] localParams = new object[1];
+                System.Type [] paramTypes = new System.Type[1];
+                object [] paramValues = new object[1];
                 // Exact parameter type for overload lookup.
-                globalParams[0] = typeof(CrmBoolean);
-                localParams[0] = value;
-                m_privateObject.Invoke("set_isprimaryclient", globalParams, localParams);
+                paramTypes[0] = typeof(CrmBoolean);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_isprimaryclient", paramTypes, paramValues);
             }
         }
 
@@ -142,20 +142,20 @@ namespace LinqtoCRM.crmservice2006
             [ShadowingAttribute("get_machinename@0")]
             get
             {
-                System.Type [] globalParams = new System.Type[0];
-                object [] localParams = new object[0];
+                System.Type [] paramTypes = new System.Type[0];
+                object [] paramValues = new object[0];
                 // Reference cast. A null or empty machine name passes through unchanged.
-                return (string)m_privateObject.Invoke("get_machinename", globalParams, localParams);
+                return (string)m_privateObject.Invoke("get_machinename", paramTypes, paramValues);
             }
             [ShadowingAttribute("set_machinename@1")]
             set
             {
-                System.Type [] globalParams = new System.Type[1];
-                object [] localParams = new object[1];
+                System.Type [] paramTypes = new System.Type[1];
+                object [] paramValues = new object[1];
                 // Declared as string so null can be assigned and the setter still be found.
-                globalParams[0] = typeof(string);
-                localParams[0] = value;
-                m_privateObject.Invoke("set_machinename", globalParams, localParams);
+                paramTypes[0] = typeof(string);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_machinename", paramTypes, paramValues);
             }
         }
 
@@ -168,21 +168,21 @@ namespace LinqtoCRM.crmservice2006
             [ShadowingAttribute("get_subscriptionclientid@0")]
             get
             {
-                System.Type [] globalParams = new System.Type[0];
-                object [] localParams = new object[0];
+                System.Type [] paramTypes = new System.Type[0];
+                object [] paramValues = new object[0];
                 // A Key, unlike the UniqueIdentifier used for clientid and subscriptionid, so the
                 // setter lookup must use typeof(Key).
-                return (Key)m_privateObject.Invoke("get_subscriptionclientid", globalParams, localParams);
+                return (Key)m_privateObject.Invoke("get_subscriptionclientid", paramTypes, paramValues);
             }
             [ShadowingAttribute("set_subscriptionclientid@1")]
             set
             {
-                System.Type [] globalParams = new System.Type[1];
-                object [] localParams = new object[1];
+                System.Type [] paramTypes = new System.Type[1];
+                object [] paramValues = new object[1];
                 // Must stay typeof(Key). Passing a UniqueIdentifier type would find no method.
-                globalParams[0] = typeof(Key);
-                localParams[0] = value;
-                m_privateObject.Invoke("set_subscriptionclientid", globalParams, localParams);
+                paramTypes[0] = typeof(Key);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_subscriptionclientid", paramTypes, paramValues);
             }
         }
 
@@ -195,20 +195,20 @@ namespace LinqtoCRM.crmservice2006
             [ShadowingAttribute("get_subscriptionid@0")]
             get
             {
-                System.Type [] globalParams = new System.Type[0];
-                object [] localParams = new object[0];
+                System.Type [] paramTypes = new System.Type[0];
+                object [] paramValues = new object[0];
                 // Returns the stored UniqueIdentifier as is.
-                return (UniqueIdentifier)m_privateObject.Invoke("get_subscriptionid", globalParams, localParams);
+                return (UniqueIdentifier)m_privateObject.Invoke("get_subscriptionid", paramTypes, paramValues);
             }
             [ShadowingAttribute("set_subscriptionid@1")]
             set
             {
-                System.Type [] globalParams = new System.Type[1];
-                object [] localParams = new object[1];
+                System.Type [] paramTypes = new System.Type[1];
+                object [] paramValues = new object[1];
                 // Exact parameter type for overload lookup.
-                globalParams[0] = typeof(UniqueIdentifier);
-                localParams[0] = value;
-                m_privateObject.Invoke("set_subscriptionid", globalParams, localParams);
+                paramTypes[0] = typeof(UniqueIdentifier);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_subscriptionid", paramTypes, paramValues);
             }
         }
 

@@ -90,22 +90,22 @@ namespace LinqtoCRM.crmservice2006
             [ShadowingAttribute("get_datasize@0")]
             get
             {
-                System.Type [] globalParams = new System.Type[0];
-                object [] localParams = new object[0];
+                System.Type [] paramTypes = new System.Type[0];
+                object [] paramValues = new object[0];
                 // Runs the real getter. A null CrmNumber passes through the reference cast as
                 // null.
-                return (CrmNumber)m_privateObject.Invoke("get_datasize", globalParams, localParams);
+                return (CrmNumber)m_privateObject.Invoke("get_datasize", paramTypes, paramValues);
             }
             [ShadowingAttribute("set_datasize@1")]
             set
             {
-                System.Type [] globalParams = new System.Type[1];
-                object [] localParams = new object[1];
+                System.Type [] paramTypes = new System.Type[1];
+                object [] paramValues = new object[1];
                 // The declared parameter type picks the setter by signature. A null value still
                 // binds because the type is given here.
-                globalParams[0] = typeof(CrmNumber);
-                localParams[0] = value;
-                m_privateObject.Invoke("set_datasize", globalParams, localParams);
+                paramTypes[0] = typeof(CrmNumber);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_datasize", paramTypes, paramValues);
             }
         }
 
@@ -118,21 +118,21 @@ namespace LinqtoCRM.crmservice2006
             [ShadowingAttribute("get_deleteobjectcount@0")]
             get
             {
-                System.Type [] globalParams = new System.Type[0];
-                object [] localParams = new object[0];
+                System.Type [] paramTypes = new System.Type[0];
+                object [] paramValues = new object[0];
                 // Same getter pattern. The returned object is the instance's own value, so
                 // changing its members changes the wrapped entity.
-                return (CrmNumber)m_privateObject.Invoke("get_deleteobjectcount", globalParams, localParams);
+                return (CrmNumber)m_privateObject.Invoke("get_deleteobjectcount", paramTypes, paramValues);
             }
             [ShadowingAttribute("set_deleteobjectcount@1")]
             set
             {
-                System.Type [] globalParams = new System.Type[1];
-                object [] localParams = new object[1];
+                System.Type [] paramTypes = new System.Type[1];
+                object [] paramValues = new object[1];
                 // Must match the setter's declared parameter type exactly.
-                globalParams[0] = typeof(CrmNumber);
-                localParams[0] = value;
-                m_privateObject.Invoke("set_deleteobjectcount", globalParams, localParams);
+                paramTypes[0] = typeof(CrmNumber);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_deleteobjectcount", paramTypes, paramValues);
             }
         }
 
@@ -145,21 +145,21 @@ namespace LinqtoCRM.crmservice2006
             [ShadowingAttribute("get_endtime@0")]
             get
             {
-                System.Type [] globalParams = new System.Type[0];
-                object [] localParams = new object[0];
+                System.Type [] paramTypes = new System.Type[0];
+                object [] paramValues = new object[0];
                 // Returns the stored CrmDateTime as is. Nothing here relates it to starttime, so
                 // tests may set an end before a start.
-                return (CrmDateTime)m_privateObject.Invoke("get_endtime", globalParams, localParams);
+                return (CrmDateTime)m_privateObject.Invoke("get_endtime", paramTypes, paramValues);
             }
             [ShadowingAttribute("set_endtime@1")]
             set
             {
-                System.Type [] globalParams = new System.Type[1];
-                object [] localParams = new object[1];
+                System.Type [] paramTypes = new System.Type[1];
+                object [] paramValues = new object[1];
                 // Typed explicitly so a null assignment still finds set_endtime.
-                globalParams[0] = typeof(CrmDateTime);
-                localParams[0] = value;
-                m_privateObject.Invoke("set_endtime", globalParams, localParams);
+                paramTypes[0] = typeof(CrmDateTime);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_endtime", paramTypes, paramValues);
             }
         }
 
@@ -172,20 +172,20 @@ namespace LinqtoCRM.crmservice2006
             [ShadowingAttribute("get_insertobjectcount@0")]
             get
             {
-                System.Type [] globalParams = new System.Type[0];
-                object [] localParams = new object[0];
+                System.Type [] paramTypes = new System.Type[0];
+                object [] paramValues = new object[0];
                 // Runs the real getter. Null comes back as null rather than as a zero count.
-                return (CrmNumber)m_privateObject.Invoke("get_insertobjectcount", globalParams, localParams);
+                return (CrmNumber)m_privateObject.Invoke("get_insertobjectcount", paramTypes, paramValues);
             }
             [ShadowingAttribute("set_insertobjectcount@1")]
             set
             {
-                System.Type [] globalParams = new System.Type[1];
-                object [] localParams = new object[1];
+                System.Type [] paramTypes = new System.Type[1];
+                object [] paramValues = new object[1];
                 // Exact parameter type for overload lookup. A subclass type here would not match.
-                globalParams[0] = typeof(CrmNumber);
-                localParams[0] = value;
-                m_privateObject.Invoke("set_insertobjectcount", globalParams, localParams);
+                paramTypes[0] = typeof(CrmNumber);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_insertobjectcount", paramTypes, paramValues);
             }
         }
 
@@ -198,20 +198,20 @@ namespace LinqtoCRM.crmservice2006
             [ShadowingAttribute("get_starttime@0")]
             get
             {
-                System.Type [] globalParams = new System.Type[0];
-                object [] localParams = new object[0];
+                System.Type [] paramTypes = new System.Type[0];
+                object [] paramValues = new object[0];
                 // Returns the stored CrmDateTime as is.
-                return (CrmDateTime)m_privateObject.Invoke("get_starttime", globalParams, localParams);
+                return (CrmDateTime)m_privateObject.Invoke("get_starttime", paramTypes, paramValues);
             }
             [ShadowingAttribute("set_starttime@1")]
             set
             {
-                System.Type [] globalParams = new System.Type[1];
-                object [] localParams = new object[1];
+                System.Type [] paramTypes = new System.Type[1];
+                object [] paramValues = new object[1];
                 // Typed explicitly so a null assignment still finds set_starttime.
-                globalParams[0] = typeof(CrmDateTime);
-                localParams[0] = value;
-                m_privateObject.Invoke("set_starttime", globalParams, localParams);
+                paramTypes[0] = typeof(CrmDateTime);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_starttime", paramTypes, paramValues);
             }
         }
 
@@ -224,21 +224,21 @@ namespace LinqtoCRM.crmservice2006
             [ShadowingAttribute("get_subscriptionid@0")]
             get
             {
-                System.Type [] globalParams = new System.Type[0];
-                object [] localParams = new object[0];
+                System.Type [] paramTypes = new System.Type[0];
+                object [] paramValues = new object[0];
                 // A Lookup here, unlike the UniqueIdentifier used for subscriptionid on
                 // subscriptionclients, so tests linking the two must convert between the types.
-                return (Lookup)m_privateObject.Invoke("get_subscriptionid", globalParams, localParams);
+                return (Lookup)m_privateObject.Invoke("get_subscriptionid", paramTypes, paramValues);
             }
             [ShadowingAttribute("set_subscriptionid@1")]
             set
             {
-                System.Type [] globalParams = new System.Type[1];
-                object [] localParams = new object[1];
+                System.Type [] paramTypes = new System.Type[1];
+                object [] paramValues = new object[1];
                 // Must stay typeof(Lookup) to match the setter's declared parameter.
-                globalParams[0] = typeof(Lookup);
-                localParams[0] = value;
-                m_privateObject.Invoke("set_subscriptionid", globalParams, localParams);
+                paramTypes[0] = typeof(Lookup);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_subscriptionid", paramTypes, paramValues);
             }
         }
 
@@ -251,21 +251,21 @@ namespace LinqtoCRM.crmservice2006
             [ShadowingAttribute("get_subscriptionsyncinfoid@0")]
             get
             {
-                System.Type [] globalParams = new System.Type[0];
-                object [] localParams = new object[0];
+                System.Type [] paramTypes = new System.Type[0];
+                object [] paramValues = new object[0];
                 // A CrmNumber here, not a Key, so this id follows different rules from the Key
                 // used on subscriptionclients.
-                return (CrmNumber)m_privateObject.Invoke("get_subscriptionsyncinfoid", globalParams, localParams);
+                return (CrmNumber)m_privateObject.Invoke("get_subscriptionsyncinfoid", paramTypes, paramValues);
             }
             [ShadowingAttribute("set_subscriptionsyncinfoid@1")]
             set
             {
-                System.Type [] globalParams = new System.Type[1];
-                object [] localParams = new object[1];
+                System.Type [] paramTypes = new System.Type[1];
+                object [] paramValues = new object[1];
                 // Exact parameter type for overload lookup.
-                globalParams[0] = typeof(CrmNumber);
-                localParams[0] = value;
-                m_privateObject.Invoke("set_subscriptionsyncinfoid", globalParams, localParams);
+                paramTypes[0] = typeof(CrmNumber);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_subscriptionsyncinfoid", paramTypes, paramValues);
             }
         }
 
@@ -278,20 +278,20 @@ namespace LinqtoCRM.crmservice2006
             [ShadowingAttribute("get_syncresult@0")]
             get
             {
-                System.Type [] globalParams = new System.Type[0];
-                object [] localParams = new object[0];
+                System.Type [] paramTypes = new System.Type[0];
+                object [] paramValues = new object[0];
                 // Runs the real getter. A null CrmBoolean is returned as null, not as false.
-                return (CrmBoolean)m_privateObject.Invoke("get_syncresult", globalParams, localParams);
+                return (CrmBoolean)m_privateObject.Invoke("get_syncresult", paramTypes, paramValues);
             }
             [ShadowingAttribute("set_syncresult@1")]
             set
             {
-                System.Type [] globalParams = new System.Type[1];
-                object [] localParams = new object[1];
+                System.Type [] paramTypes = new System.Type[1];
+                object [] paramValues = new object[1];
                 // Typed explicitly so a null value still resolves set_syncresult.
-                globalParams[0] = typeof(CrmBoolean);
-                localParams[0] = value;
-                m_privateObject.Invoke("set_syncresult", globalParams, localParams);
+                paramTypes[0] = typeof(CrmBoolean);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_syncresult", paramTypes, paramValues);
             }
         }
 
@@ -304,20 +304,20 @@ namespace LinqtoCRM.crmservice2006
             [ShadowingAttribute("get_timezoneruleversionnumber@0")]
             get
             {
-                System.Type [] globalParams = new System.Type[0];
-                object [] localParams = new object[0];
+                System.Type [] paramTypes = new System.Type[0];
+                object [] paramValues = new object[0];
                 // Reference cast. A missing value reads as null.
-                return (CrmNumber)m_privateObject.Invoke("get_timezoneruleversionnumber", globalParams, localParams);
+                return (CrmNumber)m_privateObject.Invoke("get_timezoneruleversionnumber", paramTypes, paramValues);
             }
             [ShadowingAttribute("set_timezoneruleversionnumber@1")]
             set
             {
-                System.Type [] globalParams = new System.Type[1];
-                object [] localParams = new object[1];
+                System.Type [] paramTypes = new System.Type[1];
+                object [] paramValues = new object[1];
                 // Exact parameter type for overload lookup.
-                globalParams[0] = typeof(CrmNumber);
-                localParams[0] = value;
-                m_privateObject.Invoke("set_timezoneruleversionnumber", globalParams, localParams);
+                paramTypes[0] = typeof(CrmNumber);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_timezoneruleversionnumber", paramTypes, paramValues);
             }
         }
 
@@ -330,20 +330,20 @@ namespace LinqtoCRM.crmservice2006
             [ShadowingAttribute("get_utcconversiontimezonecode@0")]
             get
             {
-                System.Type [] globalParams = new System.Type[0];
-                object [] localParams = new object[0];
+                System.Type [] paramTypes = new System.Type[0];
+                object [] paramValues = new object[0];
                 // Same getter pattern, returning the stored CrmNumber.
-                return (CrmNumber)m_privateObject.Invoke("get_utcconversiontimezonecode", globalParams, localParams);
+                return (CrmNumber)m_privateObject.Invoke("get_utcconversiontimezonecode", paramTypes, paramValues);
             }
             [ShadowingAttribute("set_utcconversiontimezonecode@1")]
             set
             {
-                System.Type [] globalParams = new System.Type[1];
-                object [] localParams = new object[1];
+                System.Type [] paramTypes = new System.Type[1];
+                object [] paramValues = new object[1];
                 // Exact parameter type for overload lookup.
-                globalParams[0] = typeof(CrmNumber);
-                localParams[0] = value;
-                m_privateObject.Invoke("set_utcconversiontimezonecode", globalParams, localParams);
+                paramTypes[0] = typeof(CrmNumber);
+                paramValues[0] = value;
+                m_privateObject.Invoke("set_utcconversiontimezonecode", paramTypes, paramValues);
             }
         }
 
